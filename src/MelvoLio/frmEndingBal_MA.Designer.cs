@@ -1,0 +1,156 @@
+namespace MelvoLio
+{
+    partial class frmEndingBal_MA
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmEndingBal_MA));
+            this.txtAJPREV = new System.Windows.Forms.TextBox();
+            this.lblADPREV = new System.Windows.Forms.Label();
+            this.butSend = new System.Windows.Forms.Button();
+            this.butCancel00 = new System.Windows.Forms.Button();
+            this.pnlBottom = new System.Windows.Forms.Panel();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.picLogo = new System.Windows.Forms.PictureBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.pnlBottom.SuspendLayout();
+            this.panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picLogo)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // txtAJPREV
+            // 
+            this.txtAJPREV.BackColor = System.Drawing.SystemColors.Info;
+            this.txtAJPREV.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtAJPREV.Location = new System.Drawing.Point(21, 70);
+            this.txtAJPREV.Name = "txtAJPREV";
+            this.txtAJPREV.ReadOnly = true;
+            this.txtAJPREV.Size = new System.Drawing.Size(238, 20);
+            this.txtAJPREV.TabIndex = 49;
+            this.txtAJPREV.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // lblADPREV
+            // 
+            this.lblADPREV.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblADPREV.Font = new System.Drawing.Font("Tahoma", 8F);
+            this.lblADPREV.Location = new System.Drawing.Point(265, 67);
+            this.lblADPREV.Name = "lblADPREV";
+            this.lblADPREV.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lblADPREV.Size = new System.Drawing.Size(208, 23);
+            this.lblADPREV.TabIndex = 48;
+            this.lblADPREV.Text = "الرصيد المدور لهذه السنة:";
+            this.lblADPREV.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // butSend
+            // 
+            this.butSend.Font = new System.Drawing.Font("Tahoma", 8F);
+            this.butSend.Location = new System.Drawing.Point(277, 219);
+            this.butSend.Name = "butSend";
+            this.butSend.Size = new System.Drawing.Size(90, 57);
+            this.butSend.TabIndex = 50;
+            this.butSend.Text = "ترحيل الى\r\n السنة المقبلة";
+            this.butSend.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.butSend.UseVisualStyleBackColor = true;
+            this.butSend.Click += new System.EventHandler(this.butSend_Click);
+            // 
+            // butCancel00
+            // 
+            this.butCancel00.Font = new System.Drawing.Font("Tahoma", 8F);
+            this.butCancel00.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.butCancel00.Location = new System.Drawing.Point(152, 3);
+            this.butCancel00.Name = "butCancel00";
+            this.butCancel00.Size = new System.Drawing.Size(119, 36);
+            this.butCancel00.TabIndex = 51;
+            this.butCancel00.Text = "خروج";
+            this.butCancel00.UseVisualStyleBackColor = true;
+            this.butCancel00.Click += new System.EventHandler(this.butCancel_Click);
+            // 
+            // pnlBottom
+            // 
+            this.pnlBottom.BackColor = System.Drawing.SystemColors.Control;
+            this.pnlBottom.Controls.Add(this.butCancel00);
+            this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlBottom.Location = new System.Drawing.Point(0, 235);
+            this.pnlBottom.Name = "pnlBottom";
+            this.pnlBottom.Size = new System.Drawing.Size(519, 50);
+            this.pnlBottom.TabIndex = 63;
+            // 
+            // panel2
+            // 
+            this.panel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel2.Controls.Add(this.label6);
+            this.panel2.Controls.Add(this.lblADPREV);
+            this.panel2.Controls.Add(this.txtAJPREV);
+            this.panel2.Location = new System.Drawing.Point(12, 12);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(495, 201);
+            this.panel2.TabIndex = 64;
+            // 
+            // picLogo
+            // 
+            this.picLogo.BackColor = System.Drawing.Color.Transparent;
+            this.picLogo.BackgroundImage = MelvoLio.Properties.Resources.MelvoLio_48x48x32;
+            this.picLogo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.picLogo.Location = new System.Drawing.Point(12, 219);
+            this.picLogo.Name = "picLogo";
+            this.picLogo.Size = new System.Drawing.Size(47, 47);
+            this.picLogo.TabIndex = 67;
+            this.picLogo.TabStop = false;
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.label6.ForeColor = System.Drawing.Color.SteelBlue;
+            this.label6.Location = new System.Drawing.Point(278, 0);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(212, 19);
+            this.label6.TabIndex = 68;
+            this.label6.Text = "الرصيد المدور لمجلس الأهل";
+            // 
+            // frmEndingBal_MA
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.SystemColors.Window;
+            this.ClientSize = new System.Drawing.Size(519, 285);
+            this.Controls.Add(this.picLogo);
+            this.Controls.Add(this.butSend);
+            this.Controls.Add(this.pnlBottom);
+            this.Controls.Add(this.panel2);
+            this.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MaximizeBox = false;
+            this.Name = "frmEndingBal_MA";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "الرصيد المدور";
+            this.Load += new System.EventHandler(this.frmEndingBal_MA_Load);
+            this.pnlBottom.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picLogo)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.TextBox txtAJPREV;
+        private System.Windows.Forms.Label lblADPREV;
+        private System.Windows.Forms.Button butSend;
+        private System.Windows.Forms.Button butCancel00;
+        private System.Windows.Forms.Panel pnlBottom;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.PictureBox picLogo;
+        private System.Windows.Forms.Label label6;
+    }
+}
