@@ -1,0 +1,182 @@
+namespace MelvoLio
+{
+    partial class mdiMain
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.MM = new System.Windows.Forms.MenuStrip();
+            this.MMFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMYearChange = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMFileExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMAbout = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMAboutUs = new System.Windows.Forms.ToolStripMenuItem();
+            this.pnlTop = new System.Windows.Forms.Panel();
+            this.lblSchoolName = new System.Windows.Forms.Label();
+            this.Label4 = new System.Windows.Forms.Label();
+            this.lblSchYear = new System.Windows.Forms.Label();
+            this.Label1 = new System.Windows.Forms.Label();
+            this.lbl_userName = new System.Windows.Forms.Label();
+            this.lblDate = new System.Windows.Forms.Label();
+            this.MM.SuspendLayout();
+            this.pnlTop.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // MM
+            // 
+            this.MM.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MMFile,
+            this.MMAbout});
+            this.MM.Location = new System.Drawing.Point(0, 0);
+            this.MM.Name = "MM";
+            this.MM.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.MM.Size = new System.Drawing.Size(1030, 24);
+            this.MM.TabIndex = 1;
+            // 
+            // MMFile
+            // 
+            this.MMFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MMYearChange,
+            this.MMFileExit});
+            this.MMFile.ForeColor = System.Drawing.Color.SteelBlue;
+            this.MMFile.Name = "MMFile";
+            this.MMFile.Text = "ملف";
+            // 
+            // MMYearChange
+            // 
+            this.MMYearChange.Name = "MMYearChange";
+            this.MMYearChange.Text = "تغيير السنة المالية";
+            this.MMYearChange.Click += new System.EventHandler(this.MMYearChange_Click);
+            // 
+            // MMFileExit
+            // 
+            this.MMFileExit.Name = "MMFileExit";
+            this.MMFileExit.Text = "خروج";
+            this.MMFileExit.Click += new System.EventHandler(this.MMFileExit_Click);
+            // 
+            // MMAbout
+            // 
+            this.MMAbout.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MMAboutUs});
+            this.MMAbout.ForeColor = System.Drawing.Color.SteelBlue;
+            this.MMAbout.Name = "MMAbout";
+            this.MMAbout.Text = "حول";
+            // 
+            // MMAboutUs
+            // 
+            this.MMAboutUs.Name = "MMAboutUs";
+            this.MMAboutUs.Text = "حول البرنامج";
+            this.MMAboutUs.Click += new System.EventHandler(this.MMAboutUs_Click);
+            // 
+            // pnlTop
+            // 
+            this.pnlTop.BackColor = System.Drawing.Color.SteelBlue;
+            this.pnlTop.Controls.Add(this.lblSchoolName);
+            this.pnlTop.Controls.Add(this.Label4);
+            this.pnlTop.Controls.Add(this.lblSchYear);
+            this.pnlTop.Controls.Add(this.Label1);
+            this.pnlTop.Controls.Add(this.lbl_userName);
+            this.pnlTop.Controls.Add(this.lblDate);
+            this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlTop.ForeColor = System.Drawing.Color.White;
+            this.pnlTop.Location = new System.Drawing.Point(0, 24);
+            this.pnlTop.Name = "pnlTop";
+            this.pnlTop.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.pnlTop.Size = new System.Drawing.Size(1030, 70);
+            this.pnlTop.TabIndex = 2;
+            // 
+            // lblSchoolName
+            // 
+            this.lblSchoolName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblSchoolName.Font = new System.Drawing.Font("Tahoma", 14F, System.Drawing.FontStyle.Bold);
+            this.lblSchoolName.Location = new System.Drawing.Point(530, 8);
+            this.lblSchoolName.Name = "lblSchoolName";
+            this.lblSchoolName.Size = new System.Drawing.Size(490, 28);
+            // 
+            // Label4
+            // 
+            this.Label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.Label4.Location = new System.Drawing.Point(920, 42);
+            this.Label4.Name = "Label4";
+            this.Label4.Size = new System.Drawing.Size(100, 18);
+            this.Label4.Text = "السنة المالية";
+            // 
+            // lblSchYear
+            // 
+            this.lblSchYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblSchYear.Location = new System.Drawing.Point(800, 42);
+            this.lblSchYear.Name = "lblSchYear";
+            this.lblSchYear.Size = new System.Drawing.Size(110, 18);
+            // 
+            // Label1
+            // 
+            this.Label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.Label1.Location = new System.Drawing.Point(700, 42);
+            this.Label1.Name = "Label1";
+            this.Label1.Size = new System.Drawing.Size(90, 18);
+            this.Label1.Text = "المستخدم";
+            // 
+            // lbl_userName
+            // 
+            this.lbl_userName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lbl_userName.Location = new System.Drawing.Point(580, 42);
+            this.lbl_userName.Name = "lbl_userName";
+            this.lbl_userName.Size = new System.Drawing.Size(110, 18);
+            // 
+            // lblDate
+            // 
+            this.lblDate.Location = new System.Drawing.Point(12, 42);
+            this.lblDate.Name = "lblDate";
+            this.lblDate.Size = new System.Drawing.Size(250, 18);
+            // 
+            // mdiMain
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.ClientSize = new System.Drawing.Size(1030, 750);
+            this.Controls.Add(this.pnlTop);
+            this.Controls.Add(this.MM);
+            this.MainMenuStrip = this.MM;
+            this.Name = "mdiMain";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "MelvoLio";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.mdiMain_FormClosing);
+            this.Load += new System.EventHandler(this.mdiMain_Load);
+            this.MM.ResumeLayout(false);
+            this.MM.PerformLayout();
+            this.pnlTop.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.MenuStrip MM;
+        private System.Windows.Forms.ToolStripMenuItem MMFile;
+        private System.Windows.Forms.ToolStripMenuItem MMYearChange;
+        private System.Windows.Forms.ToolStripMenuItem MMFileExit;
+        private System.Windows.Forms.ToolStripMenuItem MMAbout;
+        private System.Windows.Forms.ToolStripMenuItem MMAboutUs;
+        private System.Windows.Forms.Panel pnlTop;
+        private System.Windows.Forms.Label lblSchoolName;
+        private System.Windows.Forms.Label Label4;
+        private System.Windows.Forms.Label lblSchYear;
+        private System.Windows.Forms.Label Label1;
+        private System.Windows.Forms.Label lbl_userName;
+        private System.Windows.Forms.Label lblDate;
+    }
+}

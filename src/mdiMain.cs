@@ -1,0 +1,77 @@
+using System;
+using System.Windows.Forms;
+
+namespace MelvoLio
+{
+    public partial class mdiMain : Form
+    {
+        public bool bNoCheck_Closing00;
+
+
+        public mdiMain()
+        {
+            InitializeComponent();
+        }
+
+        private void mdiMain_Load(object sender, EventArgs e)
+        {
+            bNoCheck_Closing00 = false;
+
+            this.Text = cls_Static.sSchoolName + "  " + cls_Static.sABYEA1 + " - " + cls_Static.sABYEA2;
+            lblSchoolName.Text = cls_Static.sSchoolName;
+            lblSchYear.Text = cls_Static.sABYEA1 + " - " + cls_Static.sABYEA2;
+            lbl_userName.Text = cls_Static.sBBUSER;
+            lblDate.Text = DateTime.Now.ToLongDateString();
+        }
+
+        private void mdiMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (bNoCheck_Closing00) return;
+
+            string sA, sB;
+            MessageBoxButtons mB;
+            DialogResult mResponse;
+
+            sA = "متاكد من اغلاق البرنامج ?               ";
+            sB = "اغلاق";
+            mB = MessageBoxButtons.YesNo;
+            mResponse = MessageBox.Show(
+                        this, sA, sB, mB, MessageBoxIcon.Question,
+                        MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+
+            if (mResponse != DialogResult.Yes)
+                e.Cancel = true;
+        }
+
+        private void MMFileExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void MMYearChange_Click(object sender, EventArgs e)
+        {
+            frmYearChange f = new frmYearChange();
+            if (f.ShowDialog() != DialogResult.OK)
+                return;
+
+            cls_Static.bForceClose = true;
+
+            FormCollection fc = Application.OpenForms;
+            for (int iCountRow = fc.Count - 1; iCountRow >= 0; iCountRow--)
+            {
+                if (fc[iCountRow] != this) fc[iCountRow].Close();
+            }
+
+            frmYearChange.Open_Year(f.sABNUMB00, f.sSchoolYear00);
+            mdiMain_Load(null, null);
+
+            cls_Static.bForceClose = false;
+        }
+
+        private void MMAboutUs_Click(object sender, EventArgs e)
+        {
+            frmAbout f = new frmAbout();
+            f.Show();
+        }
+    }
+}

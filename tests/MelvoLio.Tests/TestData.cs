@@ -1,0 +1,122 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MelvoLio.Tests
+{
+    // A data folder like the one the start command makes: the shipped schema and the example data,
+    // in a new temp folder that becomes the current folder.
+    public static class TestData
+    {
+        static readonly string sBase = AppDomain.CurrentDomain.BaseDirectory;
+
+        public static string sFolder;
+
+        public static void Make()
+        {
+            foreach (Form f in Forms.Open()) { if (f is mdiMain m) m.bNoCheck_Closing00 = true; f.Dispose(); }
+            sFolder = Path.Combine(Path.GetTempPath(), "melvolio-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(sFolder);
+            Directory.SetCurrentDirectory(sFolder);
+            Run("DB_Main.accdb", "Data/DB_Main.sql", "example/DB_Main.sql");
+            foreach (string y in new[] { "2024_2025", "2025_2026" })
+            {
+                Directory.CreateDirectory(y);
+                Run(y + "/DB_Budget.accdb", "Data/DB_Budget.sql", "example/DB_Budget.sql");
+            }
+        }
+
+        public static void Run(string sDb, params string[] asScripts)
+        {
+            using (SqliteConnection cn = new SqliteConnection("Data Source=" + Path.Combine(sFolder, sDb) + ";Version=3"))
+            {
+                cn.Open();
+                foreach (string s in asScripts)
+                {
+                    string sSql = File.Exists(Path.Combine(sBase, s)) ? File.ReadAllText(Path.Combine(sBase, s)) : s;
+                    using (SqliteCommand cm = cn.CreateCommand()) { cm.CommandText = sSql; cm.ExecuteNonQuery(); }
+                }
+            }
+        }
+
+        public static string Scalar(string sDb, string sSql)
+        {
+            using (SqliteConnection cn = new SqliteConnection("Data Source=" + Path.Combine(sFolder, sDb) + ";Version=3"))
+            {
+                cn.Open();
+                using (SqliteCommand cm = cn.CreateCommand()) { cm.CommandText = sSql; return Convert.ToString(cm.ExecuteScalar()); }
+            }
+        }
+
+        // Logs in through frmPass as the program starts.
+        public static void Login(string sUser = "admin", string sPass = "1234")
+        {
+            Make();
+            frmPass f = new frmPass();
+            f.Show();
+            Forms.Set(f, "txtBBUSER", sUser);
+            Forms.Set(f, "txtBBPASS", sPass);
+            Forms.Click(f, "butOK00");
+            f.Dispose();
+        }
+    }
+
+    // Reaching the forms' private controls, and answering their dialogs.
+    public static class Forms
+    {
+        public static T Get<T>(object o, string sName)
+        {
+            Type t = o.GetType();
+            while (t != null)
+            {
+                FieldInfo fi = t.GetField(sName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (fi != null) return (T)fi.GetValue(o);
+                t = t.BaseType;
+            }
+            throw new MissingFieldException(o.GetType().Name, sName);
+        }
+
+        public static void Set(object o, string sName, string sText) { Get<Control>(o, sName).Text = sText; }
+
+        public static void Click(object o, string sName)
+        {
+            object c = Get<object>(o, sName);
+            if (c is Button b) b.PerformClick();
+            else if (c is ToolStripItem ti) ti.PerformClick();
+            else throw new ArgumentException(sName);
+        }
+
+        public static Form[] Open()
+        {
+            Form[] a = new Form[Application.OpenForms.Count];
+            for (int i = 0; i < a.Length; i++) a[i] = Application.OpenForms[i];
+            return a;
+        }
+
+        // Acts on the next modal window (a MessageBox or a dialog) when it opens.
+        public static Timer Answer(Action<Form> pAct)
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form[] a = Open();
+                for (int i = a.Length - 1; i >= 0; i--)
+                {
+                    if (!a[i].Modal || !a[i].Visible) continue;
+                    t.Stop();
+                    pAct(a[i]);
+                    return;
+                }
+            };
+            t.Start();
+            return t;
+        }
+
+        public static Timer Answer(DialogResult r) { return Answer(f => f.DialogResult = r); }
+    }
+}
