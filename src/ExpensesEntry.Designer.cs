@@ -1300,7 +1300,7 @@ namespace MelvoLio
             // txtAGNUMB02_T
             // 
             this.txtAGNUMB02_T.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAGNUMB02_T.InputType = CSSControls.TextN.NumericType.PositiveInteger;
+            this.txtAGNUMB02_T.InputType = CSSControls.TextN.NumericType.Integer;
             this.txtAGNUMB02_T.Location = new System.Drawing.Point(107, 103);
             this.txtAGNUMB02_T.MaxLength = 10;
             this.txtAGNUMB02_T.Name = "txtAGNUMB02_T";

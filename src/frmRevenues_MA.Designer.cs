@@ -382,7 +382,7 @@ namespace MelvoLio
 			// 
 			// txtAJSTC1
 			// 
-			this.txtAJSTC1.InputType = CSSControls.TextN.NumericType.UnsignedInteger;
+			this.txtAJSTC1.InputType = CSSControls.TextN.NumericType.Integer;
 			this.txtAJSTC1.Location = new System.Drawing.Point(523, 0);
 			this.txtAJSTC1.MaxLength = 15;
 			this.txtAJSTC1.Name = "txtAJSTC1";
@@ -393,7 +393,7 @@ namespace MelvoLio
 			// 
 			// txtAJSTC2
 			// 
-			this.txtAJSTC2.InputType = CSSControls.TextN.NumericType.UnsignedInteger;
+			this.txtAJSTC2.InputType = CSSControls.TextN.NumericType.Integer;
 			this.txtAJSTC2.Location = new System.Drawing.Point(523, 20);
 			this.txtAJSTC2.MaxLength = 15;
 			this.txtAJSTC2.Name = "txtAJSTC2";
@@ -404,7 +404,7 @@ namespace MelvoLio
 			// 
 			// txtAJSTC3
 			// 
-			this.txtAJSTC3.InputType = CSSControls.TextN.NumericType.UnsignedInteger;
+			this.txtAJSTC3.InputType = CSSControls.TextN.NumericType.Integer;
 			this.txtAJSTC3.Location = new System.Drawing.Point(530, 145);
 			this.txtAJSTC3.MaxLength = 15;
 			this.txtAJSTC3.Name = "txtAJSTC3";
@@ -451,7 +451,7 @@ namespace MelvoLio
 			// 
 			// txtAJSTA1
 			// 
-			this.txtAJSTA1.InputType = CSSControls.TextN.NumericType.UnsignedFloat;
+			this.txtAJSTA1.InputType = CSSControls.TextN.NumericType.Decimal;
 			this.txtAJSTA1.Location = new System.Drawing.Point(366, 0);
 			this.txtAJSTA1.MaxLength = 15;
 			this.txtAJSTA1.Name = "txtAJSTA1";
@@ -462,7 +462,7 @@ namespace MelvoLio
 			// 
 			// txtAJSTA2
 			// 
-			this.txtAJSTA2.InputType = CSSControls.TextN.NumericType.UnsignedFloat;
+			this.txtAJSTA2.InputType = CSSControls.TextN.NumericType.Decimal;
 			this.txtAJSTA2.Location = new System.Drawing.Point(366, 20);
 			this.txtAJSTA2.MaxLength = 15;
 			this.txtAJSTA2.Name = "txtAJSTA2";
@@ -473,7 +473,7 @@ namespace MelvoLio
 			// 
 			// txtAJSTA3
 			// 
-			this.txtAJSTA3.InputType = CSSControls.TextN.NumericType.UnsignedFloat;
+			this.txtAJSTA3.InputType = CSSControls.TextN.NumericType.Decimal;
 			this.txtAJSTA3.Location = new System.Drawing.Point(373, 145);
 			this.txtAJSTA3.MaxLength = 15;
 			this.txtAJSTA3.Name = "txtAJSTA3";
@@ -529,7 +529,7 @@ namespace MelvoLio
 			// 
 			// txtAJSTA4
 			// 
-			this.txtAJSTA4.InputType = CSSControls.TextN.NumericType.UnsignedFloat;
+			this.txtAJSTA4.InputType = CSSControls.TextN.NumericType.Decimal;
 			this.txtAJSTA4.Location = new System.Drawing.Point(366, 0);
 			this.txtAJSTA4.MaxLength = 15;
 			this.txtAJSTA4.Name = "txtAJSTA4";
@@ -552,7 +552,7 @@ namespace MelvoLio
 			// 
 			// txtAJSTC4
 			// 
-			this.txtAJSTC4.InputType = CSSControls.TextN.NumericType.UnsignedInteger;
+			this.txtAJSTC4.InputType = CSSControls.TextN.NumericType.Integer;
 			this.txtAJSTC4.Location = new System.Drawing.Point(523, 0);
 			this.txtAJSTC4.MaxLength = 15;
 			this.txtAJSTC4.Name = "txtAJSTC4";
@@ -574,7 +574,7 @@ namespace MelvoLio
 			// 
 			// txtAJBINT
 			// 
-			this.txtAJBINT.InputType = CSSControls.TextN.NumericType.UnsignedFloat;
+			this.txtAJBINT.InputType = CSSControls.TextN.NumericType.Decimal;
 			this.txtAJBINT.Location = new System.Drawing.Point(7, 185);
 			this.txtAJBINT.MaxLength = 15;
 			this.txtAJBINT.Name = "txtAJBINT";
@@ -680,7 +680,7 @@ namespace MelvoLio
 			// 
 			// txtAJDOA1
 			// 
-			this.txtAJDOA1.InputType = CSSControls.TextN.NumericType.UnsignedFloat;
+			this.txtAJDOA1.InputType = CSSControls.TextN.NumericType.Decimal;
 			this.txtAJDOA1.Location = new System.Drawing.Point(7, 301);
 			this.txtAJDOA1.MaxLength = 15;
 			this.txtAJDOA1.Name = "txtAJDOA1";
@@ -691,7 +691,7 @@ namespace MelvoLio
 			// 
 			// txtAJDOA2
 			// 
-			this.txtAJDOA2.InputType = CSSControls.TextN.NumericType.UnsignedFloat;
+			this.txtAJDOA2.InputType = CSSControls.TextN.NumericType.Decimal;
 			this.txtAJDOA2.Location = new System.Drawing.Point(7, 321);
 			this.txtAJDOA2.MaxLength = 15;
 			this.txtAJDOA2.Name = "txtAJDOA2";
@@ -942,7 +942,7 @@ namespace MelvoLio
 			// 
 			// txtAJMEHE
 			// 
-			this.txtAJMEHE.InputType = CSSControls.TextN.NumericType.UnsignedFloat;
+			this.txtAJMEHE.InputType = CSSControls.TextN.NumericType.Decimal;
 			this.txtAJMEHE.Location = new System.Drawing.Point(7, 204);
 			this.txtAJMEHE.MaxLength = 15;
 			this.txtAJMEHE.Name = "txtAJMEHE";

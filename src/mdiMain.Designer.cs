@@ -21,6 +21,9 @@ namespace MelvoLio
             this.MMFile = new System.Windows.Forms.ToolStripMenuItem();
             this.MMYearChange = new System.Windows.Forms.ToolStripMenuItem();
             this.MMFileExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMBudget = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMBudgetBudget = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMBudgetBands = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAboutUs = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlTop = new System.Windows.Forms.Panel();
@@ -38,6 +41,7 @@ namespace MelvoLio
             // 
             this.MM.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MMFile,
+            this.MMBudget,
             this.MMAbout});
             this.MM.Location = new System.Drawing.Point(0, 0);
             this.MM.Name = "MM";
@@ -65,6 +69,27 @@ namespace MelvoLio
             this.MMFileExit.Name = "MMFileExit";
             this.MMFileExit.Text = "خروج";
             this.MMFileExit.Click += new System.EventHandler(this.MMFileExit_Click);
+            // 
+            // MMBudget
+            // 
+            this.MMBudget.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MMBudgetBudget,
+            this.MMBudgetBands});
+            this.MMBudget.ForeColor = System.Drawing.Color.SteelBlue;
+            this.MMBudget.Name = "MMBudget";
+            this.MMBudget.Text = "الموازنة";
+            // 
+            // MMBudgetBudget
+            // 
+            this.MMBudgetBudget.Name = "MMBudgetBudget";
+            this.MMBudgetBudget.Text = "موازنة الفصول والبنود";
+            this.MMBudgetBudget.Click += new System.EventHandler(this.MMBudgetBudget_Click);
+            // 
+            // MMBudgetBands
+            // 
+            this.MMBudgetBands.Name = "MMBudgetBands";
+            this.MMBudgetBands.Text = "أسماء البنود";
+            this.MMBudgetBands.Click += new System.EventHandler(this.MMBudgetBands_Click);
             // 
             // MMAbout
             // 
@@ -169,6 +194,9 @@ namespace MelvoLio
         private System.Windows.Forms.ToolStripMenuItem MMFile;
         private System.Windows.Forms.ToolStripMenuItem MMYearChange;
         private System.Windows.Forms.ToolStripMenuItem MMFileExit;
+        private System.Windows.Forms.ToolStripMenuItem MMBudget;
+        private System.Windows.Forms.ToolStripMenuItem MMBudgetBudget;
+        private System.Windows.Forms.ToolStripMenuItem MMBudgetBands;
         private System.Windows.Forms.ToolStripMenuItem MMAbout;
         private System.Windows.Forms.ToolStripMenuItem MMAboutUs;
         private System.Windows.Forms.Panel pnlTop;

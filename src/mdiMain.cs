@@ -7,6 +7,8 @@ namespace MelvoLio
     {
         public bool bNoCheck_Closing00;
 
+        //===========================================
+        private Form fCurrent;
 
         public mdiMain()
         {
@@ -66,6 +68,28 @@ namespace MelvoLio
             mdiMain_Load(null, null);
 
             cls_Static.bForceClose = false;
+        }
+
+        private void MMBudgetBudget_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmBudget"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmBudget fBudget = new frmBudget();
+                fBudget.Show();
+            }
+        }
+
+        private void MMBudgetBands_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmAEBNAM"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmAEBNAM fAEBNAM = new frmAEBNAM();
+                fAEBNAM.Show();
+            }
         }
 
         private void MMAboutUs_Click(object sender, EventArgs e)

@@ -388,7 +388,7 @@ namespace MelvoLio
             // 
             this.txtAVAMTB01.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAVAMTB01.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.txtAVAMTB01.InputType = CSSControls.TextN.NumericType.DecimalNumber;
+            this.txtAVAMTB01.InputType = CSSControls.TextN.NumericType.Decimal;
             this.txtAVAMTB01.Location = new System.Drawing.Point(571, 55);
             this.txtAVAMTB01.MaxLength = 15;
             this.txtAVAMTB01.Name = "txtAVAMTB01";

@@ -427,7 +427,7 @@ namespace MelvoLio
             // 
             this.txtAUINTE01.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAUINTE01.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.txtAUINTE01.InputType = CSSControls.TextN.NumericType.Dec;
+            this.txtAUINTE01.InputType = CSSControls.TextN.NumericType.Decimal;
             this.txtAUINTE01.Location = new System.Drawing.Point(364, 84);
             this.txtAUINTE01.MaxLength = 15;
             this.txtAUINTE01.Name = "txtAUINTE01";
@@ -454,7 +454,7 @@ namespace MelvoLio
             // 
             this.txtAUBAMT01.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAUBAMT01.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.txtAUBAMT01.InputType = CSSControls.TextN.NumericType.Dec;
+            this.txtAUBAMT01.InputType = CSSControls.TextN.NumericType.Decimal;
             this.txtAUBAMT01.Location = new System.Drawing.Point(571, 84);
             this.txtAUBAMT01.MaxLength = 15;
             this.txtAUBAMT01.Name = "txtAUBAMT01";
@@ -554,7 +554,7 @@ namespace MelvoLio
             // 
             this.txtAUAMTB01.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAUAMTB01.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.txtAUAMTB01.InputType = CSSControls.TextN.NumericType.Dec;
+            this.txtAUAMTB01.InputType = CSSControls.TextN.NumericType.Decimal;
             this.txtAUAMTB01.Location = new System.Drawing.Point(571, 58);
             this.txtAUAMTB01.MaxLength = 15;
             this.txtAUAMTB01.Name = "txtAUAMTB01";
