@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using CSSControls;
 using cs_UserControls;
-using CS_Controls;
 using System.Data.OleDb;
 
 using Excel = Microsoft.Office.Interop.Excel;

@@ -24,6 +24,9 @@ namespace MelvoLio
             this.MMBudget = new System.Windows.Forms.ToolStripMenuItem();
             this.MMBudgetBudget = new System.Windows.Forms.ToolStripMenuItem();
             this.MMBudgetBands = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMItimad = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMMovementIatimad = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMItimadDemande = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAboutUs = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlTop = new System.Windows.Forms.Panel();
@@ -42,6 +45,7 @@ namespace MelvoLio
             this.MM.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MMFile,
             this.MMBudget,
+            this.MMItimad,
             this.MMAbout});
             this.MM.Location = new System.Drawing.Point(0, 0);
             this.MM.Name = "MM";
@@ -90,6 +94,27 @@ namespace MelvoLio
             this.MMBudgetBands.Name = "MMBudgetBands";
             this.MMBudgetBands.Text = "أسماء البنود";
             this.MMBudgetBands.Click += new System.EventHandler(this.MMBudgetBands_Click);
+            // 
+            // MMItimad
+            // 
+            this.MMItimad.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MMMovementIatimad,
+            this.MMItimadDemande});
+            this.MMItimad.ForeColor = System.Drawing.Color.SteelBlue;
+            this.MMItimad.Name = "MMItimad";
+            this.MMItimad.Text = "عمليات نقل اعتماد";
+            // 
+            // MMMovementIatimad
+            // 
+            this.MMMovementIatimad.Name = "MMMovementIatimad";
+            this.MMMovementIatimad.Text = "إدخال عمليات نقل اعتماد من فصل إلى فصل";
+            this.MMMovementIatimad.Click += new System.EventHandler(this.MMMovementIatimad_Click);
+            // 
+            // MMItimadDemande
+            // 
+            this.MMItimadDemande.Name = "MMItimadDemande";
+            this.MMItimadDemande.Text = "طلب نقل اعتماد";
+            this.MMItimadDemande.Click += new System.EventHandler(this.MMItimadDemande_Click);
             // 
             // MMAbout
             // 
@@ -197,6 +222,9 @@ namespace MelvoLio
         private System.Windows.Forms.ToolStripMenuItem MMBudget;
         private System.Windows.Forms.ToolStripMenuItem MMBudgetBudget;
         private System.Windows.Forms.ToolStripMenuItem MMBudgetBands;
+        private System.Windows.Forms.ToolStripMenuItem MMItimad;
+        private System.Windows.Forms.ToolStripMenuItem MMMovementIatimad;
+        private System.Windows.Forms.ToolStripMenuItem MMItimadDemande;
         private System.Windows.Forms.ToolStripMenuItem MMAbout;
         private System.Windows.Forms.ToolStripMenuItem MMAboutUs;
         private System.Windows.Forms.Panel pnlTop;

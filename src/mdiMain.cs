@@ -92,6 +92,28 @@ namespace MelvoLio
             }
         }
 
+        private void MMMovementIatimad_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmMovementIatimad"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmMovementIatimad fMovementIatimad = new frmMovementIatimad();
+                fMovementIatimad.Show();
+            }
+        }
+
+        private void MMItimadDemande_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmIatimadDemand"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmIatimadDemand fIatimadDemand = new frmIatimadDemand();
+                fIatimadDemand.Show();
+            }
+        }
+
         private void MMAboutUs_Click(object sender, EventArgs e)
         {
             frmAbout f = new frmAbout();

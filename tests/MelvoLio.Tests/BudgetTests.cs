@@ -5,27 +5,15 @@ namespace MelvoLio.Tests
 {
     public class BudgetTests
     {
-        static T Open<T>(string sMenuItem) where T : Form
-        {
-            TestData.Login();
-            mdiMain m = new mdiMain();
-            m.Show();
-            Forms.Click(m, sMenuItem);
-            return (T)Application.OpenForms[typeof(T).Name];
-        }
-
         [Fact]
         public void Band_amounts_are_edited_totalled_and_saved()
         {
-            frmBudget f = Open<frmBudget>("MMBudgetBudget");
+            frmBudget f = TestData.Open<frmBudget>("MMBudgetBudget");
             DataGridView g = Forms.Get<DataGridView>(f, "DGV00");
             Assert.Equal(5, g.Rows.Count);
             Assert.Equal("5,500,000.00", Forms.Get<TextBox>(f, "txtTotal00").Text);
 
-            g.CurrentCell = g.Rows[1].Cells[4];
-            g.BeginEdit(true);
-            g.EditingControl.Text = "900000";
-            g.EndEdit();
+            TestData.Edit(g, 1, 4, "900000");
             Assert.Equal("5,600,000.00", Forms.Get<TextBox>(f, "txtTotal00").Text);
 
             using (Forms.Answer(DialogResult.OK)) Forms.Click(f, "butSave00");
@@ -37,7 +25,7 @@ namespace MelvoLio.Tests
         [Fact]
         public void A_band_is_renamed_and_the_next_one_reached()
         {
-            frmAEBNAM f = Open<frmAEBNAM>("MMBudgetBands");
+            frmAEBNAM f = TestData.Open<frmAEBNAM>("MMBudgetBands");
             TreeView tv = Forms.Get<TreeView>(f, "TV00");
             Assert.Equal(3, tv.Nodes.Count);
             tv.SelectedNode = tv.Nodes.Find("001001", true)[0];
@@ -56,7 +44,7 @@ namespace MelvoLio.Tests
         [Fact]
         public void An_empty_band_name_is_refused()
         {
-            frmAEBNAM f = Open<frmAEBNAM>("MMBudgetBands");
+            frmAEBNAM f = TestData.Open<frmAEBNAM>("MMBudgetBands");
             TreeView tv = Forms.Get<TreeView>(f, "TV00");
             tv.SelectedNode = tv.Nodes.Find("002001", true)[0];
             Forms.Click(f, "CM00Update");

@@ -16,6 +16,7 @@ namespace MelvoLio.Tests
         static readonly string sBase = AppDomain.CurrentDomain.BaseDirectory;
 
         public static string sFolder;
+        public const string sYear = "2025_2026/DB_Budget.accdb";
 
         public static void Make()
         {
@@ -63,6 +64,27 @@ namespace MelvoLio.Tests
             Forms.Set(f, "txtBBPASS", sPass);
             Forms.Click(f, "butOK00");
             f.Dispose();
+        }
+
+        // Logs in, then opens a form as mdiMain's menu does.
+        public static T Open<T>(string sMenuItem, params string[] asSeed) where T : Form
+        {
+            Login();
+            Run(sYear, asSeed);
+            mdiMain m = new mdiMain();
+            m.Show();
+            Forms.Click(m, sMenuItem);
+            return (T)Application.OpenForms[typeof(T).Name];
+        }
+
+        // Edits a grid cell as the user does.
+        public static void Edit(DataGridView g, int iRow, int iCol, string sText)
+        {
+            g.CurrentCell = g.Rows[iRow].Cells[iCol];
+            g.BeginEdit(true);
+            g.EditingControl.Text = sText;
+            g.EndEdit();
+            Application.DoEvents();
         }
     }
 

@@ -36,7 +36,7 @@ namespace MelvoLio
 			objRange.Font.Bold=true;
 			objRange.Value2=cls_Static.sSchoolName;
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[1,5];
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Value2="(النموذج رقم:1)";
 
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[2,1];
@@ -44,7 +44,7 @@ namespace MelvoLio
 			objRange=(Microsoft.Office.Interop.Excel.Range)(objSheet1.Range[objSheet1.Cells[2,2],objSheet1.Cells[2,5]]);
 			objRange.MergeCells=true;
 			objRange.Font.Bold=true;
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Value2="بيان بالمداخيل الفعلية";
 			
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[3,1];
@@ -55,7 +55,7 @@ namespace MelvoLio
 			objRange=(Microsoft.Office.Interop.Excel.Range)(objSheet1.Range[objSheet1.Cells[4,2],objSheet1.Cells[4,5]]);
 			objRange.MergeCells=true;
 			objRange.Font.Bold=true;
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Value2 = "للعام الدراسي " + " " + cls_Static.sSchoolYear;
 			
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[7,1];
@@ -68,7 +68,7 @@ namespace MelvoLio
 			objRange.Value2="نحن الموقعين أدناه، أعضاء اللجنة المالية في";
 			objRange=(Microsoft.Office.Interop.Excel.Range)(objSheet1.Range[objSheet1.Cells[8,4],objSheet1.Cells[8,5]]);
 			objRange.MergeCells=true;
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Font.Bold=true;
 			objRange.Value2 = cls_Static.sSchoolName;
 			objRange=(Microsoft.Office.Interop.Excel.Range)(objSheet1.Range[objSheet1.Cells[9,1],objSheet1.Cells[9,3]]);
@@ -76,7 +76,7 @@ namespace MelvoLio
 			objRange.Value2="نفيد وعلى مسؤوليتنا بأن مداخيل السنة المالية  ";
 			objRange=(Microsoft.Office.Interop.Excel.Range)(objSheet1.Range[objSheet1.Cells[9,4],objSheet1.Cells[9,5]]);
 			objRange.MergeCells=true;
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Font.Bold=true;
 			objRange.Value2 = cls_Static.sSchoolYear;
 			objRange=(Microsoft.Office.Interop.Excel.Range)(objSheet1.Range[objSheet1.Cells[10,1],objSheet1.Cells[10,3]]);
@@ -358,7 +358,7 @@ namespace MelvoLio
 			objRange.Borders[Microsoft.Office.Interop.Excel.XlBordersIndex.xlInsideVertical].LineStyle=Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous;
 			objRange.Borders[Microsoft.Office.Interop.Excel.XlBordersIndex.xlInsideHorizontal].LineStyle=Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous;
 			objRange=(Microsoft.Office.Interop.Excel.Range)(objSheet1.Range[objSheet1.Cells[10,2],objSheet1.Cells[iRow,5]]);
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			iRow=iRow+1;
 			iRow=iRow+1;
 			objRange=(Microsoft.Office.Interop.Excel.Range)(objSheet1.Range[objSheet1.Cells[iRow,1],objSheet1.Cells[iRow,2]]);
@@ -601,9 +601,9 @@ namespace MelvoLio
 			objRange.Borders[Microsoft.Office.Interop.Excel.XlBordersIndex.xlInsideVertical].LineStyle=Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous;
 			objRange.Borders[Microsoft.Office.Interop.Excel.XlBordersIndex.xlInsideHorizontal].LineStyle=Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous;
 			objRange=(Microsoft.Office.Interop.Excel.Range)(objSheet1.Range[objSheet1.Cells[iRow1,1],objSheet1.Cells[iRow,2]]);
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange=(Microsoft.Office.Interop.Excel.Range)(objSheet1.Range[objSheet1.Cells[iRow1,5],objSheet1.Cells[iRow,5]]);
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			iRow=iRow+1;
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[iRow,4];
 			objRange.Value2="كامل المداخيل";
@@ -636,32 +636,32 @@ namespace MelvoLio
 			iRow=iRow+1;
 			iRow=iRow+1;
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[iRow,1];
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Value2="رئيس اللجنة المالية";
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[iRow,2];
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Value2="امين الصندوق";
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[iRow,3];
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Value2="أمين السر";
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[iRow,4];
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Value2="محاسب المواد";
 			
 			iRow=iRow+1;
 			iRow=iRow+1;
 			
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[iRow,1];
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Value2=cls_Static.sDirector;
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[iRow,2];
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Value2=cls_Static.sAmin_Sandouk;
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[iRow,3];
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Value2=cls_Static.sAmin_Sir;
 			objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[iRow,4];
-			objRange.HorizontalAlignment=XlHAlign.xlCenter;
+			objRange.HorizontalAlignment=XlHAlign.xlHAlignCenter;
 			objRange.Value2=cls_Static.sMuhasib_Mawad;
 		}
 

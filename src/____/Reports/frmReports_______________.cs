@@ -78,7 +78,7 @@ namespace MelvoLio
 
             oRange = oSheet.get_Range(oSheet.Cells[7, 1], oSheet.Cells[7, 6]);
             oRange.MergeCells = true;
-            oRange.ReadingOrder = (int)Excel.XlReadingOrder.xlRTL;
+            oRange.ReadingOrder = (int)Excel.Constants.xlRTL;
             string sFrom = "(" + cls_Static.sABMDFR.Substring(2, 2) + "-" + cls_Static.sABMDFR.Substring(0, 2) + "-" + cls_Static.sABYEA1 + "  ولغاية  " + cls_Static.sABMDTO.Substring(2, 2) + "-" + cls_Static.sABMDTO.Substring(0, 2) + "-" + cls_Static.sABYEA2 + ")";
             oRange.set_Item(1, 1, "بيان بالنفقات خلال الفترة الممتدة من: " + sFrom);
 

@@ -20,7 +20,7 @@ namespace MelvoLio
 
             _workSheet.DisplayRightToLeft = true;
 
-            _workSheet.PageSetup.PaperSize = Microsoft.Office.Interop.Excel.XlPaperSize.xlPaperSizeA4;
+            _workSheet.PageSetup.PaperSize = Microsoft.Office.Interop.Excel.XlPaperSize.xlPaperA4;
 
             _workSheet.PageSetup.TopMargin = workbook.Application.InchesToPoints(0.15);
             _workSheet.PageSetup.BottomMargin = workbook.Application.InchesToPoints(0.15);

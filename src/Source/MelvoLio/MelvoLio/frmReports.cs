@@ -135,11 +135,11 @@ namespace MelvoLio
             oRng = oSheet.get_Range(oSheet.Cells[iR, 1], oSheet.Cells[iR, 5]);
             oRng.Font.Bold = true;
             oRng.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-            oRng.Borders[Excel.XlBordersIndex.xlInsideVertical].LineStyle = Excel.Constants.xlContinuous;
-            oRng.Borders[Excel.XlBordersIndex.xlEdgeRight].LineStyle = Excel.Constants.xlContinuous;
-            oRng.Borders[Excel.XlBordersIndex.xlEdgeLeft].LineStyle = Excel.Constants.xlContinuous;
-            oRng.Borders[Excel.XlBordersIndex.xlEdgeTop].LineStyle = Excel.Constants.xlContinuous;
-            oRng.Borders[Excel.XlBordersIndex.xlEdgeBottom].LineStyle = Excel.Constants.xlContinuous;
+            oRng.Borders[Excel.XlBordersIndex.xlInsideVertical].LineStyle = Excel.XlLineStyle.xlContinuous;
+            oRng.Borders[Excel.XlBordersIndex.xlEdgeRight].LineStyle = Excel.XlLineStyle.xlContinuous;
+            oRng.Borders[Excel.XlBordersIndex.xlEdgeLeft].LineStyle = Excel.XlLineStyle.xlContinuous;
+            oRng.Borders[Excel.XlBordersIndex.xlEdgeTop].LineStyle = Excel.XlLineStyle.xlContinuous;
+            oRng.Borders[Excel.XlBordersIndex.xlEdgeBottom].LineStyle = Excel.XlLineStyle.xlContinuous;
 
 
             int iRfs = 9;
@@ -224,12 +224,12 @@ namespace MelvoLio
 
             oRng = oSheet.get_Range(oSheet.Cells[iRfs, 1], oSheet.Cells[iR, 5]);
             oRng.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-            oRng.Borders[Excel.XlBordersIndex.xlInsideVertical].LineStyle = Excel.Constants.xlContinuous;
-            oRng.Borders[Excel.XlBordersIndex.xlInsideHorizontal].LineStyle = Excel.Constants.xlContinuous;
-            oRng.Borders[Excel.XlBordersIndex.xlEdgeLeft].LineStyle = Excel.Constants.xlContinuous;
-            oRng.Borders[Excel.XlBordersIndex.xlEdgeRight].LineStyle = Excel.Constants.xlContinuous;
-            oRng.Borders[Excel.XlBordersIndex.xlEdgeBottom].LineStyle = Excel.Constants.xlContinuous;
-            oRng.Borders[Excel.XlBordersIndex.xlEdgeTop].LineStyle = Excel.Constants.xlContinuous;
+            oRng.Borders[Excel.XlBordersIndex.xlInsideVertical].LineStyle = Excel.XlLineStyle.xlContinuous;
+            oRng.Borders[Excel.XlBordersIndex.xlInsideHorizontal].LineStyle = Excel.XlLineStyle.xlContinuous;
+            oRng.Borders[Excel.XlBordersIndex.xlEdgeLeft].LineStyle = Excel.XlLineStyle.xlContinuous;
+            oRng.Borders[Excel.XlBordersIndex.xlEdgeRight].LineStyle = Excel.XlLineStyle.xlContinuous;
+            oRng.Borders[Excel.XlBordersIndex.xlEdgeBottom].LineStyle = Excel.XlLineStyle.xlContinuous;
+            oRng.Borders[Excel.XlBordersIndex.xlEdgeTop].LineStyle = Excel.XlLineStyle.xlContinuous;
 
 
             oRng = oSheet.get_Range(oSheet.Cells[iRfs, 2], oSheet.Cells[iR, 4]);
