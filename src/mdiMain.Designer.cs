@@ -27,6 +27,8 @@ namespace MelvoLio
             this.MMItimad = new System.Windows.Forms.ToolStripMenuItem();
             this.MMMovementIatimad = new System.Windows.Forms.ToolStripMenuItem();
             this.MMItimadDemande = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMRevenue = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMRevenueRevenues = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAboutUs = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlTop = new System.Windows.Forms.Panel();
@@ -46,6 +48,7 @@ namespace MelvoLio
             this.MMFile,
             this.MMBudget,
             this.MMItimad,
+            this.MMRevenue,
             this.MMAbout});
             this.MM.Location = new System.Drawing.Point(0, 0);
             this.MM.Name = "MM";
@@ -115,6 +118,20 @@ namespace MelvoLio
             this.MMItimadDemande.Name = "MMItimadDemande";
             this.MMItimadDemande.Text = "طلب نقل اعتماد";
             this.MMItimadDemande.Click += new System.EventHandler(this.MMItimadDemande_Click);
+            // 
+            // MMRevenue
+            // 
+            this.MMRevenue.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MMRevenueRevenues});
+            this.MMRevenue.ForeColor = System.Drawing.Color.SteelBlue;
+            this.MMRevenue.Name = "MMRevenue";
+            this.MMRevenue.Text = "الواردات";
+            // 
+            // MMRevenueRevenues
+            // 
+            this.MMRevenueRevenues.Name = "MMRevenueRevenues";
+            this.MMRevenueRevenues.Text = "مداخيل فعلية";
+            this.MMRevenueRevenues.Click += new System.EventHandler(this.MMRevenueRevenues_Click);
             // 
             // MMAbout
             // 
@@ -225,6 +242,8 @@ namespace MelvoLio
         private System.Windows.Forms.ToolStripMenuItem MMItimad;
         private System.Windows.Forms.ToolStripMenuItem MMMovementIatimad;
         private System.Windows.Forms.ToolStripMenuItem MMItimadDemande;
+        private System.Windows.Forms.ToolStripMenuItem MMRevenue;
+        private System.Windows.Forms.ToolStripMenuItem MMRevenueRevenues;
         private System.Windows.Forms.ToolStripMenuItem MMAbout;
         private System.Windows.Forms.ToolStripMenuItem MMAboutUs;
         private System.Windows.Forms.Panel pnlTop;

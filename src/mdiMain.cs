@@ -114,6 +114,17 @@ namespace MelvoLio
             }
         }
 
+        private void MMRevenueRevenues_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmRevenues"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmRevenues fRevenues = new frmRevenues();
+                fRevenues.Show();
+            }
+        }
+
         private void MMAboutUs_Click(object sender, EventArgs e)
         {
             frmAbout f = new frmAbout();

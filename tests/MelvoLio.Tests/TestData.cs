@@ -71,8 +71,18 @@ namespace MelvoLio.Tests
         {
             Login();
             Run(sYear, asSeed);
+            return Open<T>(Main(), sMenuItem);
+        }
+
+        public static mdiMain Main()
+        {
             mdiMain m = new mdiMain();
             m.Show();
+            return m;
+        }
+
+        public static T Open<T>(mdiMain m, string sMenuItem) where T : Form
+        {
             Forms.Click(m, sMenuItem);
             return (T)Application.OpenForms[typeof(T).Name];
         }

@@ -178,7 +178,7 @@ namespace MelvoLio
 
             string sQryF01 = "MID(AKDATE,7,2)+'/'+MID(AKDATE,5,2)+'/'+MID(AKDATE,1,4)";
 
-            string sCMDTXT = "SELECT VAL(AKNUMB) AS F00," + sQryF01 + " AS F01,VAL(AKAMTB) AS F02,TRIM(AKDESC) AS F03,AKNUMB AS F04 FROM CSAKPT WHERE AKAPNB=" + sAPNUMB00 + " ";
+            string sCMDTXT = "SELECT VAL(AKNUMB) AS F00," + sQryF01 + " AS F01,VAL(AKAMTB) AS F02,TRIM(AKDESC) AS F03,AKNUMB AS F04 FROM CSAKPT WHERE AKAPNB='" + sAPNUMB00 + "' ";
 
             string sAKNUMBQry00 = "";
 
@@ -440,7 +440,7 @@ namespace MelvoLio
                 string sADGTTL = oDR.GetValue(oDR.GetOrdinal("ADGTTL")).ToString().Trim();
 
                 decimal dADDOAX = cls_Static.decValue(sADDOAX) + cls_Static.decValue(txtAKAMTB01.Text);
-                decimal dADRTTL = cls_Static.decValue(sADRTTL);
+                decimal dADRTTL = cls_Static.decValue(sADRTTL) + cls_Static.decValue(txtAKAMTB01.Text);
                 decimal dADGTTL = cls_Static.decValue(sADGTTL) + cls_Static.decValue(txtAKAMTB01.Text);
 
 

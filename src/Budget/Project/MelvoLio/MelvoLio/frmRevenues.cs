@@ -5,7 +5,6 @@ namespace MelvoLio {
     using System.Drawing;
     using System.Windows.Forms;
     using Microsoft.Office.Interop.Excel;
-    using ReportGen;
     using System.Data.OleDb;
     using System.Resources;
 
