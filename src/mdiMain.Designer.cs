@@ -29,6 +29,8 @@ namespace MelvoLio
             this.MMItimadDemande = new System.Windows.Forms.ToolStripMenuItem();
             this.MMRevenue = new System.Windows.Forms.ToolStripMenuItem();
             this.MMRevenueRevenues = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMExpenses = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMExpensesRegister = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAboutUs = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlTop = new System.Windows.Forms.Panel();
@@ -49,6 +51,7 @@ namespace MelvoLio
             this.MMBudget,
             this.MMItimad,
             this.MMRevenue,
+            this.MMExpenses,
             this.MMAbout});
             this.MM.Location = new System.Drawing.Point(0, 0);
             this.MM.Name = "MM";
@@ -132,6 +135,20 @@ namespace MelvoLio
             this.MMRevenueRevenues.Name = "MMRevenueRevenues";
             this.MMRevenueRevenues.Text = "مداخيل فعلية";
             this.MMRevenueRevenues.Click += new System.EventHandler(this.MMRevenueRevenues_Click);
+            // 
+            // MMExpenses
+            // 
+            this.MMExpenses.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MMExpensesRegister});
+            this.MMExpenses.ForeColor = System.Drawing.Color.SteelBlue;
+            this.MMExpenses.Name = "MMExpenses";
+            this.MMExpenses.Text = "النفقات";
+            // 
+            // MMExpensesRegister
+            // 
+            this.MMExpensesRegister.Name = "MMExpensesRegister";
+            this.MMExpensesRegister.Text = "تسجيل النفقات";
+            this.MMExpensesRegister.Click += new System.EventHandler(this.MMExpensesRegister_Click);
             // 
             // MMAbout
             // 
@@ -244,6 +261,8 @@ namespace MelvoLio
         private System.Windows.Forms.ToolStripMenuItem MMItimadDemande;
         private System.Windows.Forms.ToolStripMenuItem MMRevenue;
         private System.Windows.Forms.ToolStripMenuItem MMRevenueRevenues;
+        private System.Windows.Forms.ToolStripMenuItem MMExpenses;
+        private System.Windows.Forms.ToolStripMenuItem MMExpensesRegister;
         private System.Windows.Forms.ToolStripMenuItem MMAbout;
         private System.Windows.Forms.ToolStripMenuItem MMAboutUs;
         private System.Windows.Forms.Panel pnlTop;

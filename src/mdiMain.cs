@@ -125,6 +125,17 @@ namespace MelvoLio
             }
         }
 
+        private void MMExpensesRegister_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmExpenses"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmExpenses fExpenses = new frmExpenses();
+                fExpenses.Show();
+            }
+        }
+
         private void MMAboutUs_Click(object sender, EventArgs e)
         {
             frmAbout f = new frmAbout();

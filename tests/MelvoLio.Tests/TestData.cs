@@ -115,6 +115,12 @@ namespace MelvoLio.Tests
 
         public static void Set(object o, string sName, string sText) { Get<Control>(o, sName).Text = sText; }
 
+        // Raises a handler the way the form's own code calls it.
+        public static void Call(object o, string sMethod, params object[] aArgs)
+        {
+            o.GetType().GetMethod(sMethod, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, aArgs);
+        }
+
         public static void Click(object o, string sName)
         {
             object c = Get<object>(o, sName);
