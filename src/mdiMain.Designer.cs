@@ -31,6 +31,10 @@ namespace MelvoLio
             this.MMRevenueRevenues = new System.Windows.Forms.ToolStripMenuItem();
             this.MMExpenses = new System.Windows.Forms.ToolStripMenuItem();
             this.MMExpensesRegister = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMRevenueIncomes = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMRevenueBankFees = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMMovement = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMMouvementEndingBal = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAboutUs = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlTop = new System.Windows.Forms.Panel();
@@ -52,6 +56,7 @@ namespace MelvoLio
             this.MMItimad,
             this.MMRevenue,
             this.MMExpenses,
+            this.MMMovement,
             this.MMAbout});
             this.MM.Location = new System.Drawing.Point(0, 0);
             this.MM.Name = "MM";
@@ -125,7 +130,10 @@ namespace MelvoLio
             // MMRevenue
             // 
             this.MMRevenue.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MMRevenueRevenues});
+            this.MMRevenueRevenues,
+            this.MMRevenueIncomes,
+            this.MMRevenueBankFees
+});
             this.MMRevenue.ForeColor = System.Drawing.Color.SteelBlue;
             this.MMRevenue.Name = "MMRevenue";
             this.MMRevenue.Text = "الواردات";
@@ -149,6 +157,32 @@ namespace MelvoLio
             this.MMExpensesRegister.Name = "MMExpensesRegister";
             this.MMExpensesRegister.Text = "تسجيل النفقات";
             this.MMExpensesRegister.Click += new System.EventHandler(this.MMExpensesRegister_Click);
+            // 
+            // MMRevenueIncomes
+            // 
+            this.MMRevenueIncomes.Name = "MMRevenueIncomes";
+            this.MMRevenueIncomes.Text = "تسجيل المداخيل المفصلة";
+            this.MMRevenueIncomes.Click += new System.EventHandler(this.MMRevenueIncomes_Click);
+            // 
+            // MMRevenueBankFees
+            // 
+            this.MMRevenueBankFees.Name = "MMRevenueBankFees";
+            this.MMRevenueBankFees.Text = "العمولة المصرفية";
+            this.MMRevenueBankFees.Click += new System.EventHandler(this.MMRevenueBankFees_Click);
+            // 
+            // MMMovement
+            // 
+            this.MMMovement.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MMMouvementEndingBal});
+            this.MMMovement.ForeColor = System.Drawing.Color.SteelBlue;
+            this.MMMovement.Name = "MMMovement";
+            this.MMMovement.Text = "الرصيد المدور";
+            // 
+            // MMMouvementEndingBal
+            // 
+            this.MMMouvementEndingBal.Name = "MMMouvementEndingBal";
+            this.MMMouvementEndingBal.Text = "الرصيد المدور";
+            this.MMMouvementEndingBal.Click += new System.EventHandler(this.MMMouvementEndingBal_Click);
             // 
             // MMAbout
             // 
@@ -263,6 +297,10 @@ namespace MelvoLio
         private System.Windows.Forms.ToolStripMenuItem MMRevenueRevenues;
         private System.Windows.Forms.ToolStripMenuItem MMExpenses;
         private System.Windows.Forms.ToolStripMenuItem MMExpensesRegister;
+        private System.Windows.Forms.ToolStripMenuItem MMRevenueIncomes;
+        private System.Windows.Forms.ToolStripMenuItem MMRevenueBankFees;
+        private System.Windows.Forms.ToolStripMenuItem MMMovement;
+        private System.Windows.Forms.ToolStripMenuItem MMMouvementEndingBal;
         private System.Windows.Forms.ToolStripMenuItem MMAbout;
         private System.Windows.Forms.ToolStripMenuItem MMAboutUs;
         private System.Windows.Forms.Panel pnlTop;

@@ -24,6 +24,9 @@ namespace MelvoLio
             lblSchYear.Text = cls_Static.sABYEA1 + " - " + cls_Static.sABYEA2;
             lbl_userName.Text = cls_Static.sBBUSER;
             lblDate.Text = DateTime.Now.ToLongDateString();
+
+            MMRevenueIncomes.Visible = cls_Static.bVis_MDI_pnlIncomes;
+            MMRevenueBankFees.Visible = cls_Static.bVis_MDI_butBankFees;
         }
 
         private void mdiMain_FormClosing(object sender, FormClosingEventArgs e)
@@ -133,6 +136,39 @@ namespace MelvoLio
             {
                 frmExpenses fExpenses = new frmExpenses();
                 fExpenses.Show();
+            }
+        }
+
+        private void MMRevenueIncomes_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmIncomes"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmIncomes fIncomes = new frmIncomes();
+                fIncomes.Show();
+            }
+        }
+
+        private void MMRevenueBankFees_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmBankFees"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmBankFees fBankFees = new frmBankFees();
+                fBankFees.Show();
+            }
+        }
+
+        private void MMMouvementEndingBal_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmEndingBal"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmEndingBal fEndingBal = new frmEndingBal();
+                fEndingBal.Show();
             }
         }
 

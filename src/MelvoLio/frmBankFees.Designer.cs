@@ -542,7 +542,7 @@ namespace MelvoLio
             this.Controls.Add(this.pnlBottom);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.Name = "frmCharges";
+            this.Name = "frmBankFees";
             this.Padding = new System.Windows.Forms.Padding(12, 12, 12, 0);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "العمولة";

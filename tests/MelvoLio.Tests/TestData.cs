@@ -156,5 +156,17 @@ namespace MelvoLio.Tests
         }
 
         public static Timer Answer(DialogResult r) { return Answer(f => f.DialogResult = r); }
+
+        // Answers every modal window that opens, until disposed.
+        public static Timer AnswerAll(DialogResult r)
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Open()) if (f.Modal && f.Visible) f.DialogResult = r;
+            };
+            t.Start();
+            return t;
+        }
     }
 }

@@ -110,7 +110,7 @@ namespace MelvoLio
             reader.Dispose(); command.Dispose(); connection.Dispose();
             //*حساب الربح والخسارة
 
-            txtADPREV.Text = cls_Static.sDecDispValue(adprev + adgttl2);
+            txtADPREV.Text = cls_Static.sDecDispValue(adgttl1 - adgttlD);
             butSend.Text = "ترحيل الى \r\nالسنة المقبلة  \r\n(" + cls_Static.sABYEA2 + " - " + (cls_Static.iValue(cls_Static.sABYEA2) + 1).ToString("0000") + ")";
             if (cls_Static.sABNUMB_Next.Length == 0) butSend.Enabled = false;
         }
