@@ -35,6 +35,8 @@ namespace MelvoLio
             this.MMRevenueBankFees = new System.Windows.Forms.ToolStripMenuItem();
             this.MMMovement = new System.Windows.Forms.ToolStripMenuItem();
             this.MMMouvementEndingBal = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMReports = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMReportsReports = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.MMAboutUs = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlTop = new System.Windows.Forms.Panel();
@@ -57,6 +59,7 @@ namespace MelvoLio
             this.MMRevenue,
             this.MMExpenses,
             this.MMMovement,
+            this.MMReports,
             this.MMAbout});
             this.MM.Location = new System.Drawing.Point(0, 0);
             this.MM.Name = "MM";
@@ -184,6 +187,20 @@ namespace MelvoLio
             this.MMMouvementEndingBal.Text = "الرصيد المدور";
             this.MMMouvementEndingBal.Click += new System.EventHandler(this.MMMouvementEndingBal_Click);
             // 
+            // MMReports
+            // 
+            this.MMReports.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MMReportsReports});
+            this.MMReports.ForeColor = System.Drawing.Color.SteelBlue;
+            this.MMReports.Name = "MMReports";
+            this.MMReports.Text = "البيانات";
+            // 
+            // MMReportsReports
+            // 
+            this.MMReportsReports.Name = "MMReportsReports";
+            this.MMReportsReports.Text = "طبع البيانات";
+            this.MMReportsReports.Click += new System.EventHandler(this.MMReportsReports_Click);
+            // 
             // MMAbout
             // 
             this.MMAbout.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -301,6 +318,8 @@ namespace MelvoLio
         private System.Windows.Forms.ToolStripMenuItem MMRevenueBankFees;
         private System.Windows.Forms.ToolStripMenuItem MMMovement;
         private System.Windows.Forms.ToolStripMenuItem MMMouvementEndingBal;
+        private System.Windows.Forms.ToolStripMenuItem MMReports;
+        private System.Windows.Forms.ToolStripMenuItem MMReportsReports;
         private System.Windows.Forms.ToolStripMenuItem MMAbout;
         private System.Windows.Forms.ToolStripMenuItem MMAboutUs;
         private System.Windows.Forms.Panel pnlTop;

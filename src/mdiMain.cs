@@ -172,6 +172,17 @@ namespace MelvoLio
             }
         }
 
+        private void MMReportsReports_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmReports"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmReports fReports = new frmReports();
+                fReports.Show();
+            }
+        }
+
         private void MMAboutUs_Click(object sender, EventArgs e)
         {
             frmAbout f = new frmAbout();

@@ -5,11 +5,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using MetroFramework.Controls;
-using MetroFramework.Forms;
-using MetroFramework.Interfaces;
 using Excel = Microsoft.Office.Interop.Excel;
-using CS_Controls;
 
 #endregion
 

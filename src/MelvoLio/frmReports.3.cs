@@ -3,9 +3,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using MetroFramework.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
-using ADOX;
 
 namespace MelvoLio
 {

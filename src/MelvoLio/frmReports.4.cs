@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using System.Data.OleDb;
-using MetroFramework.Forms;
 using Interop = Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Interop.Excel;
 

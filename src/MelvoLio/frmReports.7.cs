@@ -7,7 +7,6 @@ using System.Media;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
-using MelvoLio.CS_AddInClass;
 namespace MelvoLio
 {
     public partial class frmReports : Form

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using MetroFramework;
-using MetroFramework.Forms;
-using MetroFramework.Controls;
 using Microsoft.Office.Interop.Excel;
 using CSSControls;
 
@@ -14,11 +11,6 @@ namespace MelvoLio
 {
     public partial class frmReports : Form
     {
-        public frmReports()
-        {
-            InitializeComponent();
-        }
-
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmReports));

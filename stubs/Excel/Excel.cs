@@ -145,6 +145,47 @@ namespace Microsoft.Office.Interop.Excel
 
         internal static long lKey(int r, int c) { return ((long)r << 20) | (uint)c; }
 
+        // A cell's value as Excel shows it: a formula (the R1C1 references, SUM(...) and + - that the
+        // extracts write) is computed.
+        internal object Value(int r, int c)
+        {
+            dCells.TryGetValue(lKey(r, c), out object v);
+            if (!(v is string s) || !s.StartsWith("=")) return v;
+            decimal d = 0;
+            foreach (Match m in Regex.Matches(s.Substring(1).Replace(" ", ""), @"([+-]?)(SUM\(([^:)]+):([^)]+)\)|R(\[-?\d+\]|\d+)?C(\[-?\d+\]|\d+)?|[\d.]+)"))
+            {
+                decimal t = 0;
+                if (m.Groups[3].Success)
+                {
+                    int[] a = Ref(m.Groups[3].Value, r, c), b = Ref(m.Groups[4].Value, r, c);
+                    for (int i = Math.Min(a[0], b[0]); i <= Math.Max(a[0], b[0]); i++)
+                        for (int j = Math.Min(a[1], b[1]); j <= Math.Max(a[1], b[1]); j++) t += Number(Value(i, j));
+                }
+                else if (m.Groups[2].Value.StartsWith("R"))
+                {
+                    int[] a = Ref(m.Groups[2].Value, r, c);
+                    t = Number(Value(a[0], a[1]));
+                }
+                else t = Number(m.Groups[2].Value);
+                d += m.Groups[1].Value == "-" ? -t : t;
+            }
+            return d;
+        }
+
+        static int[] Ref(string s, int r, int c)
+        {
+            Match m = Regex.Match(s, @"^R(\[(-?\d+)\]|(\d+))?C(\[(-?\d+)\]|(\d+))?$");
+            int rr = m.Groups[2].Success ? r + int.Parse(m.Groups[2].Value) : m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : r;
+            int cc = m.Groups[5].Success ? c + int.Parse(m.Groups[5].Value) : m.Groups[6].Success ? int.Parse(m.Groups[6].Value) : c;
+            return new[] { rr, cc };
+        }
+
+        static decimal Number(object o)
+        {
+            decimal.TryParse(Convert.ToString(o, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d);
+            return d;
+        }
+
         internal void Set(int r, int c, object v)
         {
             dCells[lKey(r, c)] = v;
@@ -166,7 +207,9 @@ namespace Microsoft.Office.Interop.Excel
                 for (int c = 1; c <= iCols; c++)
                 {
                     if (c > 1) sb.Append('\t');
-                    if (dCells.TryGetValue(lKey(r, c), out object v) && v != null)
+                    object v = Value(r, c);
+                    if (v is DateTime dt) v = dt.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                    if (v != null)
                         sb.Append(Convert.ToString(v, CultureInfo.InvariantCulture).Replace('\t', ' ').Replace("\r", "").Replace('\n', ' '));
                 }
                 sb.Append('\n');
@@ -245,11 +288,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public dynamic Value2
         {
-            get
-            {
-                mSheet.dCells.TryGetValue(_Worksheet.lKey(iRow, iCol), out object v);
-                return v;
-            }
+            get { return mSheet.Value(iRow, iCol); }
             set
             {
                 if (MergeCells) { mSheet.Set(iRow, iCol, value); return; }

@@ -21,6 +21,8 @@ namespace MelvoLio.Tests
         public static void Make()
         {
             foreach (Form f in Forms.Open()) { if (f is mdiMain m) m.bNoCheck_Closing00 = true; f.Dispose(); }
+            cls_Static.b_Rep_Namouzaj01_Multi = false;   // as at a new start of the program
+            cls_Static.bVis_MDI_pnlIncomes = true;
             sFolder = Path.Combine(Path.GetTempPath(), "melvolio-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(sFolder);
             Directory.SetCurrentDirectory(sFolder);

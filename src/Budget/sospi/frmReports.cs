@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using Microsoft.Office.Interop.Excel;
-using CS_UserControls;
 using CSSControls;
 
 namespace MelvoLio

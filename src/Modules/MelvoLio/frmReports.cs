@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Microsoft.Reporting.WinForms;
-using CS_Controls;
-using MetroFramework.Controls;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MelvoLio

@@ -3,12 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using MetroFramework.Forms;
-using MetroFramework;
-using ADOX;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Reporting.WinForms;
-using CS_Controls;
 
 namespace MelvoLio
 {

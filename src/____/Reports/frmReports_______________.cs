@@ -6,9 +6,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 
-using ADOX;
-using cls_Office;
-using MetroFramework.Forms;
 using Microsoft.Office.Core;
 using Excel = Microsoft.Office.Interop.Excel;
 

@@ -7,26 +7,8 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MelvoLio
 {
-    public class frmReports : System.Windows.Forms.Form
+    public partial class frmReports : System.Windows.Forms.Form
     {
-        private Button butPrint00;
-
-        private DateTimePicker dtpANDATE05;
-
-        private CheckBox chkANDATE05;
-
-        private TextBox txtANWNUM05;
-
-        private RadioButton rbNamusaj05;
-
-        private TabControl tbc;
-
-        private TabPage tbc00;
-
-        private TabPage tbcNamouzaj05;
-
-        private PictureBox pic01;
-
         private void Extract00_BankInterest()
         {
             // New sheet

@@ -6,11 +6,8 @@ using System.IO;
 using System.Windows.Forms;
 using MelvoLio.Properties;
 using Microsoft.Office.Interop.Excel;
-using CS_Controls;
 using Microsoft.Office.Core;
-using Region;
 using Microsoft.Reporting.WinForms;
-using JR = MelvoLio.Report_For_Dirctorate_Global_Vocational_Education.ReportMain;
 using Hwnd = System.IntPtr;
 
 namespace MelvoLio

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using CSSControls;
 using Microsoft.Office.Interop;
-using MetroFramework.Forms;
-using MetroFramework.Controls;
 
 namespace MelvoLio
 {
