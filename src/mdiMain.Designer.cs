@@ -20,6 +20,7 @@ namespace MelvoLio
             this.MM = new System.Windows.Forms.MenuStrip();
             this.MMFile = new System.Windows.Forms.ToolStripMenuItem();
             this.MMYearChange = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMMoveToMA = new System.Windows.Forms.ToolStripMenuItem();
             this.MMFileExit = new System.Windows.Forms.ToolStripMenuItem();
             this.MMBudget = new System.Windows.Forms.ToolStripMenuItem();
             this.MMBudgetBudget = new System.Windows.Forms.ToolStripMenuItem();
@@ -71,6 +72,7 @@ namespace MelvoLio
             // 
             this.MMFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MMYearChange,
+            this.MMMoveToMA,
             this.MMFileExit});
             this.MMFile.ForeColor = System.Drawing.Color.SteelBlue;
             this.MMFile.Name = "MMFile";
@@ -81,6 +83,12 @@ namespace MelvoLio
             this.MMYearChange.Name = "MMYearChange";
             this.MMYearChange.Text = "تغيير السنة المالية";
             this.MMYearChange.Click += new System.EventHandler(this.MMYearChange_Click);
+            // 
+            // MMMoveToMA
+            // 
+            this.MMMoveToMA.Name = "MMMoveToMA";
+            this.MMMoveToMA.Text = "الإنتقال الى صندوق مجلس الأهل";
+            this.MMMoveToMA.Click += new System.EventHandler(this.MMMoveToMA_Click);
             // 
             // MMFileExit
             // 
@@ -291,6 +299,7 @@ namespace MelvoLio
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.mdiMain_FormClosing);
             this.Load += new System.EventHandler(this.mdiMain_Load);
+            this.VisibleChanged += new System.EventHandler(this.mdiMain_VisibleChanged);
             this.MM.ResumeLayout(false);
             this.MM.PerformLayout();
             this.pnlTop.ResumeLayout(false);
@@ -303,6 +312,7 @@ namespace MelvoLio
         private System.Windows.Forms.MenuStrip MM;
         private System.Windows.Forms.ToolStripMenuItem MMFile;
         private System.Windows.Forms.ToolStripMenuItem MMYearChange;
+        private System.Windows.Forms.ToolStripMenuItem MMMoveToMA;
         private System.Windows.Forms.ToolStripMenuItem MMFileExit;
         private System.Windows.Forms.ToolStripMenuItem MMBudget;
         private System.Windows.Forms.ToolStripMenuItem MMBudgetBudget;

@@ -25,6 +25,7 @@ namespace MelvoLio
             lbl_userName.Text = cls_Static.sBBUSER;
             lblDate.Text = DateTime.Now.ToLongDateString();
 
+            MMMoveToMA.Visible = cls_Static.bMAandBudget;
             MMRevenueIncomes.Visible = cls_Static.bVis_MDI_pnlIncomes;
             MMRevenueBankFees.Visible = cls_Static.bVis_MDI_butBankFees;
         }
@@ -46,6 +47,38 @@ namespace MelvoLio
 
             if (mResponse != DialogResult.Yes)
                 e.Cancel = true;
+        }
+
+        private void mdiMain_VisibleChanged(object sender, EventArgs e)
+        {
+            if (Visible) mdiMain_Load(null, null);
+        }
+
+        private void MMMoveToMA_Click(object sender, EventArgs e)
+        {
+            string sA, sB;
+            MessageBoxButtons mB;
+            DialogResult mResponse;
+
+            sA = "متاكد من الإنتقال الى صندوق مجلس الأهل ?               ";
+            sB = "صندوق مجلس الأهل";
+            mB = MessageBoxButtons.YesNo;
+            mResponse = MessageBox.Show(
+                        this, sA, sB, mB, MessageBoxIcon.Question,
+                        MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+
+            if (mResponse != DialogResult.Yes)
+                return;
+
+            FormCollection fc = Application.OpenForms;
+            for (int iCountRow = fc.Count - 1; iCountRow >= 0; iCountRow--)
+            {
+                if (fc[iCountRow] != this) fc[iCountRow].Close();
+            }
+
+            mdiMain_MA fMain_MA = new mdiMain_MA(this);
+            fMain_MA.Show();
+            Hide();
         }
 
         private void MMFileExit_Click(object sender, EventArgs e)

@@ -4,8 +4,6 @@ using cs_UserControls;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using Microsoft.Office.Interop.Excel;
-using MetroFramework.Design;
-using MetroFramework;
 
 namespace MelvoLio
 {

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using Excel = Microsoft.Office.Interop.Excel;
 using cs_UserControls;
-using CS_Controls;
 
 namespace MelvoLio
 {

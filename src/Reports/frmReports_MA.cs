@@ -4,15 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using CS_SQL_Library;
-using CS_General_CS_Library;
-using MelvoLio_General_Library;
-using MelvoLio_Exp_Library;
-using CS_PrintExcel_01;
-using CS_Controls;
 using Excel = Microsoft.Office.Interop.Excel;
-using ADOX;
-using ADODB;
 
 namespace MelvoLio
 {

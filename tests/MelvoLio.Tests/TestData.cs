@@ -83,7 +83,15 @@ namespace MelvoLio.Tests
             return m;
         }
 
-        public static T Open<T>(mdiMain m, string sMenuItem) where T : Form
+        // The parents' council window, as mdiMain opens it.
+        public static mdiMain_MA MainMA()
+        {
+            mdiMain m = Main();
+            using (Forms.Answer(DialogResult.Yes)) Forms.Click(m, "MMMoveToMA");
+            return (mdiMain_MA)Application.OpenForms["mdiMain_MA"];
+        }
+
+        public static T Open<T>(Form m, string sMenuItem) where T : Form
         {
             Forms.Click(m, sMenuItem);
             return (T)Application.OpenForms[typeof(T).Name];

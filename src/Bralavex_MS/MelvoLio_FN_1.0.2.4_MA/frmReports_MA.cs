@@ -5,8 +5,6 @@ using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data;
-using ADOX;
-using Microsoft.ReportingServices.Interfaces;
 using Office = Microsoft.Office.Core;
 using excel = Microsoft.Office.Interop.Excel.Application;
 

@@ -6,11 +6,7 @@ using System.Data.OleDb;
 
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Reporting.WinForms;
-using ADOX ;
 
-using CS_SQLControls;
-using CS_General;
-using MetroFramework.Forms;
 
 namespace MelvoLio
 {

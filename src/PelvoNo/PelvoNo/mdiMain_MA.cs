@@ -6,9 +6,7 @@ namespace MelvoLio
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using CSS_Classes;
     using System.Drawing.Drawing2D;
-    using CS_Class;
     using System.Data.OleDb;
     using System.Drawing.Imaging;
     using cs_UserControls;
@@ -320,11 +318,11 @@ namespace MelvoLio
                 string A01 = myReader.GetValue(myReader.GetOrdinal("ABYEA1")).ToString().Trim();
                 string A02 = myReader.GetValue(myReader.GetOrdinal("ABYEA2")).ToString().Trim();
 
-                cls_Static.sConStr_PYear = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" +
+                cls_Static.sConStr_PrevYear = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" +
                    Directory.GetCurrentDirectory() + "\\" + A01 + "_" + A02 + "\\DB_Budget.accdb;Persist Security Info=False";
             }
             else
-                cls_Static.sConStr_PYear = "";
+                cls_Static.sConStr_PrevYear = "";
 
             myReader.Close();
             myReader.Dispose();

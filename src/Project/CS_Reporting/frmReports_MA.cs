@@ -1,7 +1,5 @@
 namespace MelvoLio
 {
-    using CS_Controls;
-    using CS_UserControls;
     using Microsoft.Office.Core;
     using Microsoft.Office.Interop.Excel;
     using System;

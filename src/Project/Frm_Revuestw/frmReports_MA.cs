@@ -7,8 +7,6 @@ using System.Data.OleDb;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Reflection;
-using MetroFramework.Forms;
-using CS_Controls;
 
 namespace MelvoLio
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SSCS;
 using CSSControls;
 using cs_UserControls;
 using Microsoft.Office.Interop;

@@ -3,27 +3,13 @@ using System.Data;
 using System.Drawing;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using CS_UserControls;
 
 using System.IO;
 using Excel = Microsoft.Office.Interop.Excel;
-using CS_Controls;
 namespace MelvoLio
 {
     public partial class frmReports_MA : Form
     {
-        private RadioButton rbExp00;
-        private RadioButton rbNamouzaj02;
-        private RadioButton rbNamouzaj01;
-
-        private RadioButton rbInvoices00;
-        private DateTimePicker dtpTDate00;
-        private DateTimePicker dtpFDate00;
-        private RadioButton rbNamouzaj1over7;
-        private RadioButton rbNamouzaj14over10;
-        private RadioButton rbIncomes;
-        private RadioButton rbBankInterest;
-
         private void Extract00_BankInterest_MA()
         {
             Excel.Application theSheet = new Excel.ApplicationClass();
