@@ -672,13 +672,13 @@ namespace MelvoLio
                 return false;
             }//if (sAPNUMB.Length == 0)
 
-            if ("0000000002,0000000003,0000000004".IndexOf(sAPNUMB) >= 0)
+            if ("0000000001,0000000003,0000000004".IndexOf(sAPNUMB) < 0)
             {
                 MessageBox.Show("تصنيف غير مقبول");
                 combAPNUMBs01.Focus();
 
                 return false;
-            }//if ("0000000002,0000000003,0000000004".IndexOf(sAPNUMB) >= 0)
+            }//if ("0000000001,0000000003,0000000004".IndexOf(sAPNUMB) < 0)
 
 
             return true;
