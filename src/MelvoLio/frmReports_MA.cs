@@ -172,8 +172,8 @@ namespace MelvoLio
             myCommand.CommandText = myCommandText;
             OleDbDataReader myReader = myCommand.ExecuteReader();
             String sChkDate;
-            if (chkANDATE02.Checked == true)
-                sChkDate = dtpANDATE02.Value.ToString("yyyyMMdd");
+            if (chkANDATE_MA_05.Checked == true)
+                sChkDate = dtpANDATE_MA_05.Value.ToString("yyyyMMdd");
             else
                 sChkDate = "";
             if (myReader.Read() == true)
