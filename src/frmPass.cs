@@ -39,20 +39,16 @@ namespace MelvoLio
             OleDbConnection Connect = new OleDbConnection(cls_Static.sConStr_Main);
             Connect.Open();
             OleDbCommand sSelectCmd = Connect.CreateCommand();
-            sSelectCmd.CommandText = "SELECT TOP 1 ABNUMB,ABYEA1,ABYEA2 FROM CSABPT ORDER BY ABNUMB DESC";
+            sSelectCmd.CommandText = "SELECT TOP 1 ABNUMB FROM CSABPT ORDER BY ABNUMB DESC";
             OleDbDataReader myReader = sSelectCmd.ExecuteReader();
-            string sABNUMB00 = "", sSchoolYear00 = "";
+            string sABNUMB00 = "";
             if (myReader.Read())
-            {
                 sABNUMB00 = myReader.GetValue(myReader.GetOrdinal("ABNUMB")).ToString().Trim();
-                sSchoolYear00 = myReader.GetValue(myReader.GetOrdinal("ABYEA1")).ToString().Trim() + " - " +
-                    myReader.GetValue(myReader.GetOrdinal("ABYEA2")).ToString().Trim();
-            }
             myReader.Close();
             sSelectCmd.Dispose();
             Connect.Dispose();
 
-            frmYearChange.Open_Year(sABNUMB00, sSchoolYear00);
+            frmYearChange.Open_Year(sABNUMB00);
 
             DialogResult = DialogResult.OK;
             Close();

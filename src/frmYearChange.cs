@@ -52,10 +52,9 @@ namespace MelvoLio
         }
 
         // Opens a school year: what the year change of mdiMain_MA sets, then cls_Static.Check_Data_TF().
-        public static void Open_Year(string psABNUMB, string psSchoolYear)
+        public static void Open_Year(string psABNUMB)
         {
             cls_Static.sABNUMB = psABNUMB;
-            cls_Static.sSchoolYear = psSchoolYear;
 
             OleDbConnection Connect = new OleDbConnection(cls_Static.sConStr_Main);
             Connect.Open();
@@ -68,11 +67,12 @@ namespace MelvoLio
                 cls_Static.sABYEA1 = myReader.GetValue(myReader.GetOrdinal("ABYEA1")).ToString().Trim();
                 cls_Static.sABYEA2 = myReader.GetValue(myReader.GetOrdinal("ABYEA2")).ToString().Trim();
                 cls_Static.sABDONE = myReader.GetValue(myReader.GetOrdinal("ABDONE")).ToString().Trim();
+                cls_Static.sSchoolYear = cls_Static.sABYEA1 + " - " + cls_Static.sABYEA2;
             }
             else
             {
                 cls_Static.sABYEA1 = cls_Static.sABYEA2 = "";
-                cls_Static.sABDONE = "";
+                cls_Static.sABDONE = cls_Static.sSchoolYear = "";
             }
             myReader.Close();
             sSelectCmd.Dispose();

@@ -100,7 +100,7 @@ namespace MelvoLio
                 if (fc[iCountRow] != this) fc[iCountRow].Close();
             }
 
-            frmYearChange.Open_Year(f.sABNUMB00, f.sSchoolYear00);
+            frmYearChange.Open_Year(f.sABNUMB00);
             mdiMain_Load(null, null);
 
             cls_Static.bForceClose = false;
