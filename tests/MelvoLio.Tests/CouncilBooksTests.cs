@@ -301,8 +301,7 @@ namespace MelvoLio.Tests
         [Fact]
         public void The_council_request_letter_goes_to_excel()
         {
-            string sDir = Path.Combine(Path.GetTempPath(), "melvolio-xl-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("MELVOLIO_EXCEL_DIR", sDir);
+            string sDir = TestData.ExcelDir();
             frmIatimadDemand_MA f = Requests(sRequest, sLine);
             DataGridView g0 = Forms.Get<DataGridView>(f, "DGV00");
             g0.CurrentCell = g0.Rows[0].Cells[0];

@@ -37,6 +37,13 @@ namespace MelvoLio.Tests
             using (Forms.Answer(DialogResult.OK)) Forms.Click(f, sButton);
         }
 
+        // Clears the job's reference data, which leaves no row of it in CSANPT.
+        static void Clear(Form f, string sRadio, string sButton, string sANNUMB)
+        {
+            Save(f, sRadio, sButton);
+            Assert.Equal("0", Db("SELECT COUNT(*) FROM CSANPT WHERE ANNUMB='" + sANNUMB + "'"));
+        }
+
         static string Db(string sSql) { return TestData.Scalar(TestData.sYear, sSql); }
 
         [Fact]
@@ -54,8 +61,7 @@ namespace MelvoLio.Tests
             Assert.StartsWith("MelvoLio.rptMA_FP00.rdlc", s);
             Assert.Contains("psSaderNb = 12/ص", s);
             Assert.Contains("psTitle = السنة المالية من 01-09-2025  ولغاية  31-08-2026", s);
-            Save(f, "rbFP00", "butClearFP00");
-            Assert.Equal("0", Db("SELECT COUNT(*) FROM CSANPT WHERE ANNUMB='FM'"));
+            Clear(f, "rbFP00", "butClearFP00", "FM");
         }
 
         [Fact]
@@ -73,8 +79,7 @@ namespace MelvoLio.Tests
             Assert.Contains("psDescription = الموافقة مع التحفظ", s);
             string x = ReportTests.Extract(f, "rbNamouzaj01");
             Assert.Contains("طلب الموافقة على مشروع موازنة مجلس الأهل للسنة المالية :\t\t\t2025 - 2026", x);
-            Save(f, "rbNamouzaj01", "butClearAN01");
-            Assert.Equal("0", Db("SELECT COUNT(*) FROM CSANPT WHERE ANNUMB='01'"));
+            Clear(f, "rbNamouzaj01", "butClearAN01", "01");
         }
 
         [Fact]
@@ -95,8 +100,7 @@ namespace MelvoLio.Tests
             Assert.Contains("بلغت بالأرقام:\t\t\t5160000.00", x);
             Assert.Contains("المجموع العام\t\t\t\t\t\t\t5160000.00", x);
             Assert.Contains("0012345", x);
-            Save(f, "rbNamouzaj02", "butClearAN03");
-            Assert.Equal("0", Db("SELECT COUNT(*) FROM CSANPT WHERE ANNUMB='03'"));
+            Clear(f, "rbNamouzaj02", "butClearAN03", "03");
         }
 
         [Fact]
@@ -137,8 +141,7 @@ namespace MelvoLio.Tests
             Assert.Contains("psIncomeTTL = 5,420,000.00", s);
             Assert.Contains("psExpensesTTL = 2,000,000.00", s);
             Assert.Contains("psDate = 2025-09-15", s);
-            Save(f, "rbNamouzaj05", "butClearAN_MA_05");
-            Assert.Equal("0", Db("SELECT COUNT(*) FROM CSANPT WHERE ANNUMB='04'"));
+            Clear(f, "rbNamouzaj05", "butClearAN_MA_05", "04");
         }
 
         [Fact]
@@ -155,8 +158,7 @@ namespace MelvoLio.Tests
             Assert.Contains("psBankName = بنك عودة", s);
             Assert.Contains("psBankNumber = 998877", s);
             Assert.Contains("psWairidNum = 77", s);
-            Save(f, "rbNamouzaj06", "butClearAN02");
-            Assert.Equal("0", Db("SELECT COUNT(*) FROM CSANPT WHERE ANNUMB='02'"));
+            Clear(f, "rbNamouzaj06", "butClearAN02", "02");
         }
 
         [Fact]
@@ -204,8 +206,7 @@ namespace MelvoLio.Tests
             string s = ReportTests.Print(f, "rbNamouzaj1over1");
             Assert.StartsWith("MelvoLio.rptMA_Namouzaj01over1.rdlc", s);
             Assert.Contains("psWairidNum = 501", s);
-            Save(f, "rbNamouzaj1over1", "butClearAN1Over1");
-            Assert.Equal("0", Db("SELECT COUNT(*) FROM CSANPT WHERE ANNUMB='06'"));
+            Clear(f, "rbNamouzaj1over1", "butClearAN1Over1", "06");
             Assert.Equal("", Forms.Get<Control>(f, "txtExANWNUM1Over1").Text);
         }
 

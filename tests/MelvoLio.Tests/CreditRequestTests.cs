@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -65,8 +64,7 @@ namespace MelvoLio.Tests
         [Fact]
         public void The_request_letter_goes_to_excel_with_its_lines_and_officers()
         {
-            string sDir = Path.Combine(Path.GetTempPath(), "melvolio-xl-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("MELVOLIO_EXCEL_DIR", sDir);
+            string sDir = TestData.ExcelDir();
             frmIatimadDemand f = TestData.Open<frmIatimadDemand>("MMItimadDemande", sRequest, sLine);
             DataGridView g0 = Forms.Get<DataGridView>(f, "DGV00");
             g0.CurrentCell = g0.Rows[0].Cells[0];

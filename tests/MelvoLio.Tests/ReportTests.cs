@@ -45,8 +45,7 @@ namespace MelvoLio.Tests
 
         internal static string Extract(Form f, string sRadio)
         {
-            string sDir = Path.Combine(Path.GetTempPath(), "melvolio-xl-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("MELVOLIO_EXCEL_DIR", sDir);
+            string sDir = TestData.ExcelDir();
             Forms.Get<RadioButton>(f, sRadio).Checked = true;
             Forms.Click(f, "butExtract00");
             return string.Join("\n", Directory.GetFiles(sDir).Select(File.ReadAllText));

@@ -49,8 +49,7 @@ namespace MelvoLio.Tests
         public void The_year_change_opens_the_other_year()
         {
             TestData.Login();
-            mdiMain m = new mdiMain();
-            m.Show();
+            mdiMain m = TestData.Main();
             using (Forms.Answer(d =>
             {
                 Forms.Get<ComboBox>(d, "combABNUMB00").SelectedValue = "0000000001";
@@ -73,8 +72,7 @@ namespace MelvoLio.Tests
         public void Exit_asks_first_and_stays_open_on_no()
         {
             TestData.Login();
-            mdiMain m = new mdiMain();
-            m.Show();
+            mdiMain m = TestData.Main();
             using (Forms.Answer(DialogResult.No)) Forms.Click(m, "MMFileExit");
             Assert.True(m.Visible);
             using (Forms.Answer(DialogResult.Yes)) Forms.Click(m, "MMFileExit");

@@ -97,6 +97,14 @@ namespace MelvoLio.Tests
             return (T)Application.OpenForms[typeof(T).Name];
         }
 
+        // Points the Excel stand-in at a new folder, where the next workbook's sheets are written.
+        public static string ExcelDir()
+        {
+            string sDir = Path.Combine(Path.GetTempPath(), "melvolio-xl-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("MELVOLIO_EXCEL_DIR", sDir);
+            return sDir;
+        }
+
         // Edits a grid cell as the user does.
         public static void Edit(DataGridView g, int iRow, int iCol, string sText)
         {
