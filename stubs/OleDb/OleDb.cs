@@ -75,7 +75,11 @@ namespace System.Data.OleDb
             return c;
         }
 
-        public OleDbDataReader ExecuteReader() { return new OleDbDataReader(Prepare().ExecuteReader()); }
+        public OleDbDataReader ExecuteReader()
+        {
+            SqliteCommand c = Prepare();
+            return new OleDbDataReader(c, c.ExecuteReader());
+        }
 
         public int ExecuteNonQuery()
         {
@@ -95,9 +99,11 @@ namespace System.Data.OleDb
 
     public class OleDbDataReader : IDisposable
     {
+        readonly SqliteCommand mCommand;
         readonly SqliteDataReader mReader;
 
-        internal OleDbDataReader(SqliteDataReader pReader) { mReader = pReader; }
+        // The reader owns its command: closing it frees the statement, as closing an OleDb reader does.
+        internal OleDbDataReader(SqliteCommand pCommand, SqliteDataReader pReader) { mCommand = pCommand; mReader = pReader; }
 
         public bool Read() { return mReader.Read(); }
 
@@ -114,9 +120,9 @@ namespace System.Data.OleDb
 
         public object GetValue(int i) { return OleDbCommand.AccessValue(mReader.GetValue(i)); }
 
-        public void Close() { mReader.Close(); }
+        public void Close() { mReader.Close(); mCommand.Dispose(); }
 
-        public void Dispose() { mReader.Dispose(); }
+        public void Dispose() { Close(); }
     }
 
     public class OleDbDataAdapter : IDisposable

@@ -211,12 +211,14 @@ namespace cs_UserControls
                 }
                 else g.DrawImage(mImgBox, rImg);
             }
-            StringFormat sf = new StringFormat(StringFormatFlags.DirectionRightToLeft);
             RectangleF rText = new RectangleF(4, 4, Width - iImg - 12, Height / 2 - 4);
-            using (Font fBold = new Font(Font, FontStyle.Bold))
-                g.DrawString(msText, fBold, new SolidBrush(ForeColor), rText, sf);
-            rText.Y = Height / 2;
-            using (Brush b = new SolidBrush(mTextDesColor)) g.DrawString(msTextDes, Font, b, rText, sf);
+            using (StringFormat sf = new StringFormat(StringFormatFlags.DirectionRightToLeft))
+            {
+                using (Font fBold = new Font(Font, FontStyle.Bold))
+                using (Brush b = new SolidBrush(ForeColor)) g.DrawString(msText, fBold, b, rText, sf);
+                rText.Y = Height / 2;
+                using (Brush b = new SolidBrush(mTextDesColor)) g.DrawString(msTextDes, Font, b, rText, sf);
+            }
             g.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
         }
     }
