@@ -105,10 +105,10 @@ namespace MelvoLio
         }
         private void Refresh_txtTotal00()
         {
-            int iTot00; iTot00 = 0;
+            decimal iTot00; iTot00 = 0;
             for (int i = 0; i < DGV00.Rows.Count; i++)
             {
-                iTot00 = iTot00 + cls_Static.iValue(DGV00.Rows[i].Cells[4].Value.ToString());
+                iTot00 = iTot00 + cls_Static.decValue(DGV00.Rows[i].Cells[4].Value.ToString());
             }
             txtTotal00.Text = cls_Static.sDecDispValue(iTot00);
         }

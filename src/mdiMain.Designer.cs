@@ -34,6 +34,8 @@ namespace MelvoLio
             this.MMExpensesRegister = new System.Windows.Forms.ToolStripMenuItem();
             this.MMRevenueIncomes = new System.Windows.Forms.ToolStripMenuItem();
             this.MMRevenueBankFees = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMRevenueLoansIn = new System.Windows.Forms.ToolStripMenuItem();
+            this.MMRevenueLoansBack = new System.Windows.Forms.ToolStripMenuItem();
             this.MMMovement = new System.Windows.Forms.ToolStripMenuItem();
             this.MMMouvementEndingBal = new System.Windows.Forms.ToolStripMenuItem();
             this.MMReports = new System.Windows.Forms.ToolStripMenuItem();
@@ -143,7 +145,9 @@ namespace MelvoLio
             this.MMRevenue.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MMRevenueRevenues,
             this.MMRevenueIncomes,
-            this.MMRevenueBankFees
+            this.MMRevenueBankFees,
+            this.MMRevenueLoansIn,
+            this.MMRevenueLoansBack
 });
             this.MMRevenue.ForeColor = System.Drawing.Color.SteelBlue;
             this.MMRevenue.Name = "MMRevenue";
@@ -180,6 +184,18 @@ namespace MelvoLio
             this.MMRevenueBankFees.Name = "MMRevenueBankFees";
             this.MMRevenueBankFees.Text = "العمولة المصرفية";
             this.MMRevenueBankFees.Click += new System.EventHandler(this.MMRevenueBankFees_Click);
+            // 
+            // MMRevenueLoansIn
+            // 
+            this.MMRevenueLoansIn.Name = "MMRevenueLoansIn";
+            this.MMRevenueLoansIn.Text = "سلف واردة";
+            this.MMRevenueLoansIn.Click += new System.EventHandler(this.MMRevenueLoansIn_Click);
+            // 
+            // MMRevenueLoansBack
+            // 
+            this.MMRevenueLoansBack.Name = "MMRevenueLoansBack";
+            this.MMRevenueLoansBack.Text = "سلف مستردة";
+            this.MMRevenueLoansBack.Click += new System.EventHandler(this.MMRevenueLoansBack_Click);
             // 
             // MMMovement
             // 
@@ -326,6 +342,8 @@ namespace MelvoLio
         private System.Windows.Forms.ToolStripMenuItem MMExpensesRegister;
         private System.Windows.Forms.ToolStripMenuItem MMRevenueIncomes;
         private System.Windows.Forms.ToolStripMenuItem MMRevenueBankFees;
+        private System.Windows.Forms.ToolStripMenuItem MMRevenueLoansIn;
+        private System.Windows.Forms.ToolStripMenuItem MMRevenueLoansBack;
         private System.Windows.Forms.ToolStripMenuItem MMMovement;
         private System.Windows.Forms.ToolStripMenuItem MMMouvementEndingBal;
         private System.Windows.Forms.ToolStripMenuItem MMReports;

@@ -28,6 +28,7 @@ namespace MelvoLio
             MMMoveToMA.Visible = cls_Static.bMAandBudget;
             MMRevenueIncomes.Visible = cls_Static.bVis_MDI_pnlIncomes;
             MMRevenueBankFees.Visible = cls_Static.bVis_MDI_butBankFees;
+            MMRevenueLoansIn.Visible = MMRevenueLoansBack.Visible = cls_Static.iSN == 2010 || cls_Static.iSN == 2060;
         }
 
         private void mdiMain_FormClosing(object sender, FormClosingEventArgs e)
@@ -191,6 +192,30 @@ namespace MelvoLio
             {
                 frmBankFees fBankFees = new frmBankFees();
                 fBankFees.Show();
+            }
+        }
+
+        private void MMRevenueLoansIn_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmLoans05"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmLoans fLoans = new frmLoans("0000000005", false);
+                fLoans.Name = "frmLoans05";
+                fLoans.Show();
+            }
+        }
+
+        private void MMRevenueLoansBack_Click(object sender, EventArgs e)
+        {
+            fCurrent = Application.OpenForms["frmLoans06"];
+            if (fCurrent != null) fCurrent.Focus();
+            else
+            {
+                frmLoans fLoans = new frmLoans("0000000006", false);
+                fLoans.Name = "frmLoans06";
+                fLoans.Show();
             }
         }
 

@@ -13,11 +13,11 @@ namespace MelvoLio.Tests
             Assert.Equal(5, g.Rows.Count);
             Assert.Equal("5,500,000.00", Forms.Get<TextBox>(f, "txtTotal00").Text);
 
-            TestData.Edit(g, 1, 4, "900000");
-            Assert.Equal("5,600,000.00", Forms.Get<TextBox>(f, "txtTotal00").Text);
+            TestData.Edit(g, 1, 4, "900000.50");
+            Assert.Equal("5,600,000.50", Forms.Get<TextBox>(f, "txtTotal00").Text);
 
             using (Forms.Answer(DialogResult.OK)) Forms.Click(f, "butSave00");
-            Assert.Equal("900000.00", TestData.Scalar("2025_2026/DB_Budget.accdb", "SELECT AEAMTB FROM CSAEPT WHERE AEACNB='001' AND AEBANN='002'"));
+            Assert.Equal("900000.50", TestData.Scalar("2025_2026/DB_Budget.accdb", "SELECT AEAMTB FROM CSAEPT WHERE AEACNB='001' AND AEBANN='002'"));
             Assert.Equal("1500000.00", TestData.Scalar("2025_2026/DB_Budget.accdb", "SELECT AEAMTB FROM CSAEPT WHERE AEACNB='001' AND AEBANN='001'"));
             f.Close();
         }

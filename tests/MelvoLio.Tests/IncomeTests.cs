@@ -68,6 +68,18 @@ namespace MelvoLio.Tests
         }
 
         [Fact]
+        public void An_income_changing_type_moves_its_amount_between_the_two_fields_and_their_groups()
+        {
+            frmIncomes f = Open(sSheet, sIncomes);
+            Edit(f, "0000000001");
+            Forms.Get<ComboBox>(f, "combAPNUMBs01").SelectedValue = "0000000003";
+            Forms.Set(f, "txtAKAMTB01", "12000");
+            using (Forms.Answer(DialogResult.OK)) Forms.Click(f, "butSave");
+
+            Assert.Equal("0.00|62000.00|90000.00|62000.00|152000.00", Sheet());
+        }
+
+        [Fact]
         public void An_income_is_deleted_and_its_sheet_field_reposted()
         {
             frmIncomes f = Open(sSheet, sIncomes);
@@ -112,6 +124,7 @@ namespace MelvoLio.Tests
             TestData.Login();
             mdiMain m = TestData.Main();
             Assert.False(Forms.Get<ToolStripMenuItem>(m, "MMRevenueBankFees").Available);
+            Assert.False(Forms.Get<ToolStripMenuItem>(m, "MMRevenueLoansIn").Available);
             Assert.True(Forms.Get<ToolStripMenuItem>(m, "MMRevenueIncomes").Available);
             m.bNoCheck_Closing00 = true;
             m.Close();

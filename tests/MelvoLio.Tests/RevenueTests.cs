@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -83,8 +84,12 @@ namespace MelvoLio.Tests
         {
             TestData.Login();
             TestData.Run(TestData.sYear, sSheet.Replace("'0.00','0.00','500000.00','500000.00','1000000.00'", "'140000.00','0.00','640000.00','500000.00','1140000.00'"), sLoans);
-            frmLoans f = new frmLoans("0000000005", false);
-            f.Show();
+            cls_Static.iSN = 2060;
+            mdiMain m = TestData.Main();
+            Assert.True(Forms.Get<ToolStripMenuItem>(m, "MMRevenueLoansIn").Available);
+            Forms.Click(m, "MMRevenueLoansIn");
+            Forms.Click(m, "MMRevenueLoansIn");
+            frmLoans f = Forms.Open().OfType<frmLoans>().Single();
             DataGridView g = Forms.Get<DataGridView>(f, "DGV00");
             Assert.Equal(2, g.Rows.Count);
             Assert.Equal("140,000.00", Forms.Get<Control>(f, "txtTotal00").Text);
@@ -109,6 +114,34 @@ namespace MelvoLio.Tests
             Assert.Equal("0000000001,0000000003", Db("SELECT GROUP_CONCAT(AKNUMB) FROM CSAKPT"));
             Assert.Equal("120000.00|620000.00|1120000.00", Db("SELECT ADDOA3||'|'||ADDTTL||'|'||ADGTTL FROM CSADPT"));
             Assert.Equal(1, g.Rows.Count);
+        }
+
+        [Fact]
+        public void A_returned_loan_is_taken_off_the_donations_when_added_edited_and_deleted()
+        {
+            TestData.Login();
+            TestData.Run(TestData.sYear, sSheet);
+            cls_Static.iSN = 2060;
+            mdiMain m = TestData.Main();
+            frmRevenues f = TestData.Open<frmRevenues>(m, "MMRevenueRevenues");
+            using (Forms.Answer(l =>
+            {
+                Forms.Set(l, "txtAKAMTB01", "300000");
+                using (Forms.Answer(DialogResult.OK)) Forms.Click(l, "butSave");
+            }))
+                Forms.Click(f, "butADDOA4");
+            Assert.Equal("200,000.00", Forms.Get<TextBox>(f, "txtADDTTL").Text);
+            Assert.Equal("300000.00|200000.00|700000.00", Db("SELECT ADDOA4||'|'||ADDTTL||'|'||ADGTTL FROM CSADPT"));
+
+            Forms.Click(m, "MMRevenueLoansBack");
+            frmLoans l2 = (frmLoans)Application.OpenForms["frmLoans06"];
+            Forms.Click(l2, "butUpd00");
+            Forms.Set(l2, "txtAKAMTB01", "250000");
+            using (Forms.Answer(DialogResult.OK)) Forms.Click(l2, "butSave");
+            Assert.Equal("250000.00|250000.00|750000.00", Db("SELECT ADDOA4||'|'||ADDTTL||'|'||ADGTTL FROM CSADPT"));
+            Forms.Click(l2, "butUpd00");
+            using (Forms.Answer(DialogResult.OK)) Forms.Click(l2, "butDel");
+            Assert.Equal("0.00|500000.00|1000000.00", Db("SELECT ADDOA4||'|'||ADDTTL||'|'||ADGTTL FROM CSADPT"));
         }
 
         [Fact]

@@ -898,46 +898,6 @@ public partial class frmIncomes : Form
             }
             else
             {
-                strCmd = "SELECT " + strDB00 + "," + strDB01 + ",ADRTTL,ADDTTL,ADGTTL FROM CSADPT" +
-                    " WHERE ADNUMB='0000000001'";
-                cmd00.CommandText = strCmd;
-                cdr01 = cmd00.ExecuteReader();
-
-                if (cdr01.Read())
-                {
-                    string strADXTTL = cdr01.GetValue(cdr01.GetOrdinal(strDB00)).ToString().Trim();
-                    string strADOTTL = cdr01.GetValue(cdr01.GetOrdinal(strDB01)).ToString().Trim();
-                    string strADRTTL = cdr01.GetValue(cdr01.GetOrdinal("ADRTTL")).ToString().Trim();
-                    string strADDTTL = cdr01.GetValue(cdr01.GetOrdinal("ADDTTL")).ToString().Trim();
-                    string strADGTTL = cdr01.GetValue(cdr01.GetOrdinal("ADGTTL")).ToString().Trim();
-
-                    decimal decADXTTL = cls_Static.decValue(strADXTTL) + cls_Static.decValue(txtAKAMTB01.Text);
-                    decimal decADOTTL = cls_Static.decValue(strADOTTL) - cls_Static.decValue(txtAKAMTB01.Text);
-                    decimal decADRTTL = cls_Static.decValue(strADRTTL);
-                    decimal decADDTTL = cls_Static.decValue(strADDTTL);
-                    if (strDBX == "ADRTTL") decADRTTL = decADRTTL + cls_Static.decValue(txtAKAMTB01.Text);
-                    else if (strDBX == "ADDTTL") decADDTTL = decADDTTL + cls_Static.decValue(txtAKAMTB01.Text);
-                    decimal decADGTTL = cls_Static.decValue(strADGTTL) + cls_Static.decValue(txtAKAMTB01.Text);
-
-                    cdr01.Close();
-
-                    strCmd = "UPDATE CSADPT SET " + strDB00 + "='" + cls_Static.sDecStoredValue(decADXTTL) +
-                        "'" + "," + strDB01 + "='" + cls_Static.sDecStoredValue(decADOTTL) +
-                        "'" + ",ADRTTL='" + cls_Static.sDecStoredValue(decADRTTL) + "'" +
-                        ",ADDTTL='" + cls_Static.sDecStoredValue(decADDTTL) + "'" +
-                        ",ADGTTL='" + cls_Static.sDecStoredValue(decADGTTL) + "'" +
-                        " WHERE ADNUMB='0000000001'";
-                    cmd00.CommandText = strCmd;
-                    cmd00.ExecuteNonQuery();
-                }
-                else
-                {
-                    cdr01.Close();
-                }
-
-                if (sAPNUMB00.Length > 0) strDB00 = sGet_AD_Field(sAPNUMB00, ref strDBX);
-                if (strDB00.Length == 0) strDB00 = "ADOTTL";
-
                 strCmd = "SELECT " + strDB00 + ",ADRTTL,ADDTTL,ADGTTL FROM CSADPT" +
                     " WHERE ADNUMB='0000000001'";
                 cmd00.CommandText = strCmd;
@@ -950,16 +910,50 @@ public partial class frmIncomes : Form
                     string strADDTTL = cdr01.GetValue(cdr01.GetOrdinal("ADDTTL")).ToString().Trim();
                     string strADGTTL = cdr01.GetValue(cdr01.GetOrdinal("ADGTTL")).ToString().Trim();
 
-                    decimal decADXTTL = cls_Static.decValue(strADXTTL) - cls_Static.decValue(sAKAMTB00);
+                    decimal decADXTTL = cls_Static.decValue(strADXTTL) + cls_Static.decValue(txtAKAMTB01.Text);
                     decimal decADRTTL = cls_Static.decValue(strADRTTL);
                     decimal decADDTTL = cls_Static.decValue(strADDTTL);
-                    if (strDBX == "ADRTTL") decADRTTL = decADRTTL - cls_Static.decValue(txtAKAMTB01.Text);
-                    else if (strDBX == "ADDTTL") decADDTTL = decADDTTL - cls_Static.decValue(txtAKAMTB01.Text);
-                    decimal decADGTTL = cls_Static.decValue(strADGTTL) - cls_Static.decValue(sAKAMTB00);
+                    if (strDBX == "ADRTTL") decADRTTL = decADRTTL + cls_Static.decValue(txtAKAMTB01.Text);
+                    else if (strDBX == "ADDTTL") decADDTTL = decADDTTL + cls_Static.decValue(txtAKAMTB01.Text);
+                    decimal decADGTTL = cls_Static.decValue(strADGTTL) + cls_Static.decValue(txtAKAMTB01.Text);
 
                     cdr01.Close();
 
                     strCmd = "UPDATE CSADPT SET " + strDB00 + "='" + cls_Static.sDecStoredValue(decADXTTL) +
+                        "'" + ",ADRTTL='" + cls_Static.sDecStoredValue(decADRTTL) + "'" +
+                        ",ADDTTL='" + cls_Static.sDecStoredValue(decADDTTL) + "'" +
+                        ",ADGTTL='" + cls_Static.sDecStoredValue(decADGTTL) + "'" +
+                        " WHERE ADNUMB='0000000001'";
+                    cmd00.CommandText = strCmd;
+                    cmd00.ExecuteNonQuery();
+                }
+                else
+                {
+                    cdr01.Close();
+                }
+
+                strCmd = "SELECT " + strDB01 + ",ADRTTL,ADDTTL,ADGTTL FROM CSADPT" +
+                    " WHERE ADNUMB='0000000001'";
+                cmd00.CommandText = strCmd;
+                cdr01 = cmd00.ExecuteReader();
+
+                if (cdr01.Read())
+                {
+                    string strADXTTL = cdr01.GetValue(cdr01.GetOrdinal(strDB01)).ToString().Trim();
+                    string strADRTTL = cdr01.GetValue(cdr01.GetOrdinal("ADRTTL")).ToString().Trim();
+                    string strADDTTL = cdr01.GetValue(cdr01.GetOrdinal("ADDTTL")).ToString().Trim();
+                    string strADGTTL = cdr01.GetValue(cdr01.GetOrdinal("ADGTTL")).ToString().Trim();
+
+                    decimal decADXTTL = cls_Static.decValue(strADXTTL) - cls_Static.decValue(sAKAMTB00);
+                    decimal decADRTTL = cls_Static.decValue(strADRTTL);
+                    decimal decADDTTL = cls_Static.decValue(strADDTTL);
+                    if (strDBX1 == "ADRTTL") decADRTTL = decADRTTL - cls_Static.decValue(sAKAMTB00);
+                    else if (strDBX1 == "ADDTTL") decADDTTL = decADDTTL - cls_Static.decValue(sAKAMTB00);
+                    decimal decADGTTL = cls_Static.decValue(strADGTTL) - cls_Static.decValue(sAKAMTB00);
+
+                    cdr01.Close();
+
+                    strCmd = "UPDATE CSADPT SET " + strDB01 + "='" + cls_Static.sDecStoredValue(decADXTTL) +
                         "'" + ",ADRTTL='" + cls_Static.sDecStoredValue(decADRTTL) + "'" +
                         ",ADDTTL='" + cls_Static.sDecStoredValue(decADDTTL) + "'" +
                         ",ADGTTL='" + cls_Static.sDecStoredValue(decADGTTL) + "'" +

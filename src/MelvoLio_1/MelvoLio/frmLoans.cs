@@ -21,6 +21,7 @@ namespace MelvoLio
         bool bNACT00, bNACT01, bNACT02,bNACT_AGACNB;
 
         bool bSaveOnly00;
+        decimal dSign00;
 
         DataTable DT00;
         DataTable DTAKTOBBs01;
@@ -62,11 +63,13 @@ namespace MelvoLio
             {
                 this.Text = "سلف مستردة";
                 sADXXXX00 = "ADDOA4";
+                dSign00 = -1;
             }
             else
             {
                 this.Text = "سلف واردة";
                 sADXXXX00 = "ADDOA3";
+                dSign00 = 1;
             }
 
             if (bSaveOnly00)
@@ -440,8 +443,8 @@ namespace MelvoLio
                 string sADGTTL = oDR.GetValue(oDR.GetOrdinal("ADGTTL")).ToString().Trim();
 
                 decimal dADDOAX = cls_Static.decValue(sADDOAX) + cls_Static.decValue(txtAKAMTB01.Text);
-                decimal dADRTTL = cls_Static.decValue(sADRTTL) + cls_Static.decValue(txtAKAMTB01.Text);
-                decimal dADGTTL = cls_Static.decValue(sADGTTL) + cls_Static.decValue(txtAKAMTB01.Text);
+                decimal dADRTTL = cls_Static.decValue(sADRTTL) + dSign00 * cls_Static.decValue(txtAKAMTB01.Text);
+                decimal dADGTTL = cls_Static.decValue(sADGTTL) + dSign00 * cls_Static.decValue(txtAKAMTB01.Text);
 
 
 
@@ -508,8 +511,8 @@ namespace MelvoLio
                 string sADGTTL = oDR.GetValue(oDR.GetOrdinal("ADGTTL")).ToString().Trim();
 
                 decimal dADDOAX = cls_Static.decValue(sADDOAX) - cls_Static.decValue(sAKAMTB00) + cls_Static.decValue(txtAKAMTB01.Text);
-                decimal dADRTTL = cls_Static.decValue(sADRTTL) - cls_Static.decValue(sAKAMTB00) + cls_Static.decValue(txtAKAMTB01.Text);
-                decimal dADGTTL = cls_Static.decValue(sADGTTL) - cls_Static.decValue(sAKAMTB00) + cls_Static.decValue(txtAKAMTB01.Text);
+                decimal dADRTTL = cls_Static.decValue(sADRTTL) + dSign00 * (cls_Static.decValue(txtAKAMTB01.Text) - cls_Static.decValue(sAKAMTB00));
+                decimal dADGTTL = cls_Static.decValue(sADGTTL) + dSign00 * (cls_Static.decValue(txtAKAMTB01.Text) - cls_Static.decValue(sAKAMTB00));
 
 
                 oDR.Close();
@@ -617,8 +620,8 @@ namespace MelvoLio
 
                 decimal dADDOAX = cls_Static.decValue(sADDOAX) - cls_Static.decValue(txtAKAMTB01.Text);
                 decimal dADDTTL = cls_Static.decValue(sADDTTL);
-                dADDTTL -= cls_Static.decValue(txtAKAMTB01.Text);
-                decimal dADGTTL = cls_Static.decValue(sADGTTL) - cls_Static.decValue(txtAKAMTB01.Text);
+                dADDTTL -= dSign00 * cls_Static.decValue(txtAKAMTB01.Text);
+                decimal dADGTTL = cls_Static.decValue(sADGTTL) - dSign00 * cls_Static.decValue(txtAKAMTB01.Text);
 
 
                 oDR.Close();
