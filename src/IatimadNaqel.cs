@@ -1033,17 +1033,17 @@ namespace MelvoLio
                 rCell = xlsSH.get_Range(xlsSH.Cells[iRow, 1], xlsSH.Cells[iRow, 3]);
                 rCell.MergeCells = true;
                 rCell.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
-                rCell.set_Item(1, 1, cls_Static.sDirector);
+                rCell.set_Item(1, 1, cls_Static.sAmin_Sir_MA);
                 rCell = (Microsoft.Office.Interop.Excel.Range)xlsSH.Cells[iRow, 4];
                 rCell.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
-                rCell.set_Item(1, 1, cls_Static.sAmin_Sandouk);
+                rCell.set_Item(1, 1, cls_Static.sAmin_Sandouk_MA);
                 rCell = (Microsoft.Office.Interop.Excel.Range)xlsSH.Cells[iRow, 5];
                 rCell.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
-                rCell.set_Item(1, 1, cls_Static.sAmin_Sir);
+                rCell.set_Item(1, 1, cls_Static.sDeputy_MA);
                 rCell = xlsSH.get_Range(xlsSH.Cells[iRow, 6], xlsSH.Cells[iRow, 7]);
                 rCell.MergeCells = true;
                 rCell.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
-                rCell.set_Item(1, 1, cls_Static.sMuhasib_Mawad);
+                rCell.set_Item(1, 1, cls_Static.sChairman_MA);
 
                 iRow++;
                 iRow++;

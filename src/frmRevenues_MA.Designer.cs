@@ -949,6 +949,7 @@ namespace MelvoLio
 			this.txtAJMEHE.Size = new System.Drawing.Size(181, 20);
 			this.txtAJMEHE.TabIndex = 318;
 			this.txtAJMEHE.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.txtAJMEHE.TextChanged += new System.EventHandler(this.txtADBINT_TextChanged);
 			// 
 			// pnlPreliminary
 			// 

@@ -97,10 +97,10 @@ namespace MelvoLio
         }
         private void Refresh_txtTotal00()
         {
-            Int32 iTotal = 0;
+            Decimal iTotal = 0;
             for (int i01 = 0; i01 < DGV00.Rows.Count; i01++)
             {
-                iTotal += cls_Static.iValue(DGV00.Rows[i01].Cells[2].Value.ToString());
+                iTotal += cls_Static.decValue(DGV00.Rows[i01].Cells[2].Value.ToString());
             }
             txtTotal00.Text = cls_Static.sDecDispValue(iTotal);
         }

@@ -76,7 +76,7 @@ namespace MelvoLio
                 sD1RYIDA = oDRD01.GetValue(3).ToString().Trim();
                 sRBHLYA = oDRD01.GetValue(1).ToString().Trim();
                 sMHHH = oDRD01.GetValue(2).ToString().Trim();
-                sTemp = cls_Static.sDecDispValue(cls_Static.decValue(sD1RYIDA) - cls_Static.decValue(sRBHLYA));
+                sTemp = cls_Static.sDecDispValue(cls_Static.decValue(sD1RYIDA) - cls_Static.decValue(sRBHLYA) - cls_Static.decValue(sMHHH));
                 sFBD08 = cls_Static.sDecDispValue(sTemp);
 
                 sFBF03 = cls_Static.sDecDispValue(sRBHLYA);

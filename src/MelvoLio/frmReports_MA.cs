@@ -389,6 +389,7 @@ namespace MelvoLio
             {
                 pic01.Top = 346;
                 butPrint00.Enabled = false;
+                butExtract00.Enabled = true;
             }
             else
             {
@@ -399,7 +400,10 @@ namespace MelvoLio
         private void rbNamouzaj14over10_CheckedChanged(object sender, EventArgs e)
         {
             if (rbNamouzaj14over10.Checked == true)
+            {
                 pic01.Top = 416;
+                butExtract00.Enabled = true;
+            }
         }
 
         private void panel4_Paint(object sender, PaintEventArgs e)

@@ -187,6 +187,18 @@ namespace MelvoLio.Tests
         }
 
         [Fact]
+        public void A_council_income_changing_type_moves_its_amount_between_the_two_fields()
+        {
+            frmIncomes_MA f = Incomes();
+            Select(f, 7, "0000000001");
+            Forms.Click(f, "butUpd00");
+            Forms.Get<ComboBox>(f, "combAPNUMBs01").SelectedValue = "0000000003";
+            Forms.Set(f, "txtAUAMTB01", "12000");
+            using (Forms.Answer(DialogResult.OK)) Forms.Click(f, "butSave");
+            Assert.Equal("0.00|62000.00|0.00|90000.00|62000.00|152000.00", Sheet());
+        }
+
+        [Fact]
         public void A_council_income_is_deleted_and_its_sheet_field_reposted()
         {
             frmIncomes_MA f = Incomes();
@@ -312,7 +324,7 @@ namespace MelvoLio.Tests
             Assert.Contains("صيانة المبنى والتجهيزات", x);
             Assert.Contains("90000.00", x);
             Assert.Contains("نقص في بند الصيانة", x);
-            Assert.Contains("جورج نخلة", x);
+            Assert.Contains("هالة مراد\t\t\tرامي عيسى\tنادين سعد\tكمال يوسف", x);
         }
 
         [Fact]

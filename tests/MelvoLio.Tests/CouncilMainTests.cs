@@ -107,10 +107,10 @@ namespace MelvoLio.Tests
             frmBudget_MA f = OpenMA<frmBudget_MA>("MMRevenueBudget");
             DataGridView g = Forms.Get<DataGridView>(f, "DGV00");
             Assert.Equal(11, g.Rows.Count);
-            TestData.Edit(g, 1, 2, "750000");
-            Assert.Equal("2,150,000.00", Forms.Get<TextBox>(f, "txtTotal00").Text);
+            TestData.Edit(g, 1, 2, "750000.25");
+            Assert.Equal("2,150,000.25", Forms.Get<TextBox>(f, "txtTotal00").Text);
             using (Forms.Answer(DialogResult.OK)) Forms.Click(f, "butSave00");
-            Assert.Equal("750000.00", Db("SELECT AIAMTB FROM CSAIPT WHERE AINUMB='002'"));
+            Assert.Equal("750000.25", Db("SELECT AIAMTB FROM CSAIPT WHERE AINUMB='002'"));
             Assert.Equal("1000000.00", Db("SELECT AIAMTB FROM CSAIPT WHERE AINUMB='001'"));
         }
 
@@ -122,11 +122,12 @@ namespace MelvoLio.Tests
             Forms.Set(f, "txtAJSTA3", "50000");
             Forms.Set(f, "txtAJBINT", "12000");
             Forms.Set(f, "txtAJDOA1", "80000");
+            Forms.Set(f, "txtAJMEHE", "2000000");
             Assert.Equal("5,000,000.00", Forms.Get<TextBox>(f, "txtAJSTT3").Text);
-            Assert.Equal("5,012,000.00", Forms.Get<TextBox>(f, "txtAJRTTL").Text);
-            Assert.Equal("5,092,000.00", Forms.Get<TextBox>(f, "txtAJGTTL").Text);
+            Assert.Equal("7,012,000.00", Forms.Get<TextBox>(f, "txtAJRTTL").Text);
+            Assert.Equal("7,092,000.00", Forms.Get<TextBox>(f, "txtAJGTTL").Text);
             using (Forms.Answer(DialogResult.OK)) Forms.Click(f, "butSave00");
-            Assert.Equal("100|5000000.00|5012000.00|80000.00|5092000.00|admin",
+            Assert.Equal("100|5000000.00|7012000.00|80000.00|7092000.00|admin",
                 Db("SELECT AJSTC3||'|'||AJSTT3||'|'||AJRTTL||'|'||AJDTTL||'|'||AJGTTL||'|'||AJCRTU FROM CSAJPT WHERE AJNUMB='0000000001'"));
         }
 

@@ -85,20 +85,20 @@ namespace MelvoLio.Tests
         [Fact]
         public void Form2_states_the_actual_revenues_and_their_bank()
         {
-            frmReports_MA f = Open();
+            frmReports_MA f = Open(() => TestData.Run(TestData.sYear, "UPDATE CSAJPT SET AJMEHE='500000.00',AJRTTL='5510000.00',AJGTTL='5660000.00'"));
             Forms.Set(f, "txtANBANK03", "بنك بيبلوس");
             Forms.Set(f, "txtANBNU103", "0012345");
             Save(f, "rbNamouzaj02", "butSaveAN03");
             f = Reopen(f);
             string s = ReportTests.Print(f, "rbNamouzaj02");
             Assert.StartsWith("MelvoLio.rptMA_Namouzaj02.rdlc", s);
-            Assert.Contains("psIncome = 5,160,000.00", s);
-            Assert.Contains("psIncome_Tiff = خمسة ملايين ومائة وستون ألف", s);
+            Assert.Contains("psIncome = 5,660,000.00", s);
+            Assert.Contains("psIncome_Tiff = خمسة ملايين وستمائة وستون ألف", s);
             Assert.Contains("psBankName = بنك بيبلوس", s);
             Assert.Contains("psBankNumber = 0012345", s);
             string x = ReportTests.Extract(f, "rbNamouzaj02");
-            Assert.Contains("بلغت بالأرقام:\t\t\t5160000.00", x);
-            Assert.Contains("المجموع العام\t\t\t\t\t\t\t5160000.00", x);
+            Assert.Contains("بلغت بالأرقام:\t\t\t5660000.00", x);
+            Assert.Contains("المجموع العام\t\t\t\t\t\t\t5660000.00", x);
             Assert.Contains("0012345", x);
             Clear(f, "rbNamouzaj02", "butClearAN03", "03");
         }
@@ -190,8 +190,10 @@ namespace MelvoLio.Tests
         public void Transfers_between_chapters_go_to_Excel_only()
         {
             frmReports_MA f = Open();
+            Forms.Get<RadioButton>(f, "rbInvoices00").Checked = true;
             Forms.Get<RadioButton>(f, "rbNamouzaj1over7").Checked = true;
             Assert.False(Forms.Get<Button>(f, "butPrint00").Enabled);
+            Assert.True(Forms.Get<Button>(f, "butExtract00").Enabled);
             string x = ReportTests.Extract(f, "rbNamouzaj1over7");
             Assert.Contains("1\t7/م 15/10/2025\t100000.00\tمائة ألف\t1\t3", x);
         }

@@ -401,6 +401,7 @@ namespace MelvoLio
             {
                 this.pic01.Top = 0x42;
                 this.tbc.SelectedTab = this.tbcNamouzaj01;
+                this.butExtract00.Enabled = true;
             }
             else
             {
@@ -414,6 +415,7 @@ namespace MelvoLio
             {
                 this.pic01.Top = 0x65;
                 this.tbc.SelectedTab = this.tbcNamouzaj02;
+                this.butExtract00.Enabled = true;
             }
             else
             {

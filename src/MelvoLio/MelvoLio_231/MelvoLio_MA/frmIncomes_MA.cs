@@ -1027,6 +1027,7 @@ namespace MelvoLio
 
             conn_cmd = conn.CreateCommand();
 
+            sAJ_Field = sGet_AJ_Field(sAPNUMB, ref sAJXTTL);
             sSQL = "SELECT SUM(VAL(AUAMTB)) FROM CSAUPT WHERE AUAPNB=?";
 
             conn_cmd.CommandText = sSQL;
