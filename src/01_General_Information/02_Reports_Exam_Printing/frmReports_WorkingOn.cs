@@ -20,7 +20,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application _Excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
             _Excel.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook workbook = _Excel.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook workbook = _Excel.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[1];
             worksheet.DisplayRightToLeft = true;
             Microsoft.Office.Interop.Excel.Range range;
