@@ -467,7 +467,7 @@ namespace MelvoLio
             else
             {
                 tbc.SelectedTab = tbc00;
-                butExtract00.Enabled = false;
+                butExtract00.Enabled = true;
             }
         }
         private void chkANDA01_CheckedChanged(object sender, EventArgs e)
