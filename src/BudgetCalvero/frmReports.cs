@@ -28,7 +28,8 @@ namespace MelvoLio
             ExcelSheet.PageSetup.HeaderMargin = ExcelBook.Application.InchesToPoints(.11);
 
             // Open sql database connection
-            OleDbConnection oCon = new OleDbConnection(cls_Static.sConStr);
+            using (OleDbConnection oCon = new OleDbConnection(cls_Static.sConStr))
+            {
             oCon.Open();
             OleDbCommand Com0 = oCon.CreateCommand();
             OleDbDataReader cmdReader = null;
@@ -368,6 +369,8 @@ namespace MelvoLio
                     xlRange.HorizontalAlignment = XlHAlign.xlHAlignCenter;
                     xlRange[1, 1] = cls_Static.sMuhasib_Mawad;
                 }
+            }
+
             }
 
             // Select first sheet
