@@ -17,7 +17,7 @@ namespace MelvoLio
             Excel.Application objExcel = new Excel.ApplicationClass();
             objExcel.Visible = true;
             Excel.Workbook objWorkBook;
-            objWorkBook = objExcel.Workbooks.Add("workbook");
+            objWorkBook = objExcel.Workbooks.Add(Type.Missing);
             Excel.Worksheet objWorkSheet= (Excel.Worksheet)objWorkBook.Sheets[1];
             objWorkSheet.DisplayRightToLeft = true;
             Excel.Range objRange;
