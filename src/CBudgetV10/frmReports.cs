@@ -20,7 +20,7 @@ namespace MelvoLio
 
 
             // get work book
-            var oWB = _Excel.Workbooks.Add("workbook");
+            var oWB = _Excel.Workbooks.Add(Type.Missing);
 
             // get worksheet
             var oSheet = (Excel.Worksheet)oWB.Sheets[1];
