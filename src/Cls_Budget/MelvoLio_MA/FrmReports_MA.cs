@@ -175,8 +175,8 @@ namespace MelvoLio
             MyCommand.CommandText = SQL;
             OleDbDataReader rs = MyCommand.ExecuteReader();
             String r_date;
-            if (chkANDATE02.Checked == true)
-                r_date = dtpANDATE02.Value.ToString("yyyyMMdd");
+            if (chkANDATE_MA_05.Checked == true)
+                r_date = dtpANDATE_MA_05.Value.ToString("yyyyMMdd");
             else
                 r_date = "";
             if (rs.Read())
