@@ -29,7 +29,7 @@ namespace MelvoLio
     {
       Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
       xlApp.Visible = true;
-      Microsoft.Office.Interop.Excel.Workbook xlBook = xlApp.Workbooks.Add("workbook");
+      Microsoft.Office.Interop.Excel.Workbook xlBook = xlApp.Workbooks.Add(Type.Missing);
       Microsoft.Office.Interop.Excel.Worksheet xlSheet = (Microsoft.Office.Interop.Excel.Worksheet)xlBook.Sheets[1];
       xlSheet.DisplayRightToLeft = true;
 
