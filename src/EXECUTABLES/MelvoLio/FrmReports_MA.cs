@@ -16,7 +16,7 @@ namespace MelvoLio
             Microsoft.Office.Interop.Excel.Application Excel1 = new Microsoft.Office.Interop.Excel.ApplicationClass();
             Excel1.Visible = true;
 
-            Microsoft.Office.Interop.Excel.Workbook wbook = Excel1.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook wbook = Excel1.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet wsheet = (Microsoft.Office.Interop.Excel.Worksheet)wbook.Sheets[1];
             wsheet.DisplayRightToLeft = true;
 
