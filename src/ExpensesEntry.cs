@@ -1028,7 +1028,7 @@ namespace MelvoLio
 
         private void combAGTOBB01_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (bNACT02) return;
+            if (bNACT02 || combAGTOBB01.SelectedValue == null) return;
             txtAGTELB01.Text = combAGTOBB01.SelectedValue.ToString();
         }
 
@@ -1082,6 +1082,8 @@ namespace MelvoLio
                 sCmd00 = "UPDATE CSAGPT SET AGTEMP='" + sNew00 + "'" + " WHERE AGNUMB='" + sOld00 + "'"; Cmd00.CommandText = sCmd00;
                 Cmd00.ExecuteNonQuery();
             }
+            sCmd00 = "UPDATE CSAHPT INNER JOIN CSAGPT ON CSAHPT.AHNUMB=CSAGPT.AGNUMB SET CSAHPT.AHNUMB=CSAGPT.AGTEMP "; Cmd00.CommandText = sCmd00;
+            Cmd00.ExecuteNonQuery();
             sCmd00 = "UPDATE CSAGPT SET AGNUMB=AGTEMP "; Cmd00.CommandText = sCmd00;
             Cmd00.ExecuteNonQuery();
 
