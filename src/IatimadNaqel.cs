@@ -52,6 +52,7 @@ namespace MelvoLio
             DGV01.AddCol_Numeric(10);
             DGV01.AddCol_NullCls();
             DGV01.lDGVType = 2;
+            bTL01 = true;
         } // frmIatimadDemand_MA_Load()
 
         private void frmIatimadDemand_MA_FormClosing(object sender, FormClosingEventArgs e)
