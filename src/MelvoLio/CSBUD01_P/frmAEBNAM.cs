@@ -91,7 +91,7 @@ namespace MelvoLio
         {
             DataRow[] lDR00 = psDT00.Select(psFilter, "FNUMB");
             if (lDR00.Length == 0) return;
-            TreeNode[] lTN01 = TV00.Nodes.Find(psFPAREN, true);
+            TreeNode[] lTN01 = psFPAREN.Length != 0 ? TV00.Nodes.Find(psFPAREN, true) : new TreeNode[0];
             if (psFPAREN.Length != 0)
                 if (lTN01.Length == 0) return; //it should exist
             string lsFNUMB, lsFACNAME;
