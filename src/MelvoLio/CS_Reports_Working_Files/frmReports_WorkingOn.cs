@@ -19,7 +19,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application appExcel = new Microsoft.Office.Interop.Excel.Application();
             appExcel.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook workbook = appExcel.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook workbook = appExcel.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[1];
             worksheet.DisplayRightToLeft = true;
 
