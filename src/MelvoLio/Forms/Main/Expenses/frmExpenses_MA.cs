@@ -1015,8 +1015,9 @@ namespace MelvoLio
         }
         private void combExAMTOBB01_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (bNACT00) return;
+            if (bNACT01) return;
             //-------
+            if (combExAMTOBB01.SelectedValue == null) return;
             txtXAMTELB01.Text = combExAMTOBB01.SelectedValue.ToString();
         }
     }
