@@ -152,6 +152,9 @@ namespace MelvoLio
                 sNum = mReader.GetValue(mReader.GetOrdinal("AHACNT")).ToString().Trim();
                 vRange.set_Item(1, 1, cls_Static.iValue(sNum));
             }
+            mReader.Dispose();
+            mCommand.Dispose();
+            mConn.Dispose();
             if (iRow >= iRowPlus)
             {
                 vRange = (Excel.Range)oSheet.get_Range(oSheet.Cells[iRowPlus, 1], oSheet.Cells[iRow, 6]);
