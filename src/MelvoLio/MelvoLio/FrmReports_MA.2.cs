@@ -23,6 +23,8 @@ namespace MelvoLio
             myCn.Open();
             OleDbCommand myCm = myCn.CreateCommand();
             OleDbDataReader myDr = null;
+            try
+            {
             string sQry = "SELECT AINUMB,AIAMTB,AINAME FROM CSAIPT ORDER BY AINUMB";
             myCm.CommandText = sQry;
             System.Data.DataTable oDataTable = new System.Data.DataTable();
@@ -225,6 +227,12 @@ namespace MelvoLio
             }
             oSheet = (Microsoft.Office.Interop.Excel.Worksheet)oWB.Sheets[1];
             oSheet.Select(System.Type.Missing);
+            }
+            finally
+            {
+                if (myDr != null) myDr.Close();
+                myCn.Dispose();
+            }
         }
         #endregion
 
