@@ -24,7 +24,7 @@ namespace MelvoLio
 
             //***********************************************
 
-            ReportParameter[] RptParamMA = new ReportParameter[22];
+            ReportParameter[] RptParamMA = new ReportParameter[23];
             RptParamMA[00] = new ReportParameter("psSchoolName", sSchoolName);
             RptParamMA[01] = new ReportParameter("psSchoolYear", sSchoolYear);
             string sFromTo = "(من  " + Cls_Static.sABMDFR.Substring(2, 2) + "-" + Cls_Static.sABMDFR.Substring(0, 2) + "-" + Cls_Static.sABYEA1
@@ -97,7 +97,7 @@ namespace MelvoLio
             //*-*-*-*-*-* call font size
             string SFS = Cls_Static.SGet_FitFontSize(sFromTo, 116.50, System.Drawing.GraphicsUnit.Millimeter
                                                 , "Arial", 13, System.Drawing.FontStyle.Regular, this.CreateGraphics());
-            RptParamMA[20] = new ReportParameter("psExpensesTTL_Tiff_FS", SFS);
+            RptParamMA[22] = new ReportParameter("psExpensesTTL_Tiff_FS", SFS);
             //--------
             RptParamMA[16] = new ReportParameter("psChairman", Cls_Static.sChairman_MA);
             RptParamMA[17] = new ReportParameter("psDeputy", Cls_Static.sDeputy_MA);
