@@ -17,7 +17,7 @@ namespace MelvoLio
             frmWait _frmWait = new frmWait();
             _frmWait.Show();
 
-            ReportParameter[] rp = new ReportParameter[22];
+            ReportParameter[] rp = new ReportParameter[23];
 
             //School Info
             rp[0] = new ReportParameter("psSchoolName", cls_Static.sSchoolName);
@@ -94,7 +94,7 @@ namespace MelvoLio
             sTTL = cls_Static.sGet_Tifkit(decTTL.ToString("###0.00")) + " ل.ل ";
             rp[15] = new ReportParameter("psExpensesTTL_Tiff", sTTL);
             string sFSize = cls_Static.sGet_FitFontSize(sTTL, 116.50, GraphicsUnit.Millimeter, "Arial", 13, FontStyle.Regular, this.CreateGraphics());
-            rp[20] = new ReportParameter("psExpensesTTL_Tiff_FS", sFSize);
+            rp[22] = new ReportParameter("psExpensesTTL_Tiff_FS", sFSize);
 
             rp[16] = new ReportParameter("psChairman", cls_Static.sChairman_MA);
             rp[17] = new ReportParameter("psDeputy", cls_Static.sDeputy_MA);
