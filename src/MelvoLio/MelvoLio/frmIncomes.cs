@@ -306,8 +306,9 @@ public partial class frmIncomes : Form
 
             if (txtAKNUMB00.Text.Trim().Length > 0)
             {
-                strWhere = "WHERE AKNUMB LIKE ? ";
+                strWhere = "WHERE (AKNUMB LIKE ? OR VAL(AKNUMB) LIKE ?) ";
                 cmd00.Parameters.AddWithValue("@AKNUMB", txtAKNUMB00.Text + "%");
+                cmd00.Parameters.AddWithValue("@AKNUMB1", txtAKNUMB00.Text.Trim() + "%");
             }
             if (txtAKDESC00.Text.Trim().Length > 0)
             {
@@ -1094,12 +1095,12 @@ public partial class frmIncomes : Form
                 string strADDTTL = cdr00.GetValue(cdr00.GetOrdinal("ADDTTL")).ToString().Trim();
                 string strADGTTL = cdr00.GetValue(cdr00.GetOrdinal("ADGTTL")).ToString().Trim();
 
-                decimal decADXTTL = cls_Static.decValue(strADXTTL) - cls_Static.decValue(txtAKAMTB01.Text);
+                decimal decADXTTL = cls_Static.decValue(strADXTTL) - cls_Static.decValue(sAKAMTB00);
                 decimal decADRTTL = cls_Static.decValue(strADRTTL);
                 decimal decADDTTL = cls_Static.decValue(strADDTTL);
-                if (strDBX == "ADRTTL") decADRTTL = decADRTTL - cls_Static.decValue(txtAKAMTB01.Text);
-                else if (strDBX == "ADDTTL") decADDTTL = decADDTTL - cls_Static.decValue(txtAKAMTB01.Text);
-                decimal decADGTTL = cls_Static.decValue(strADGTTL) - cls_Static.decValue(txtAKAMTB01.Text);
+                if (strDBX == "ADRTTL") decADRTTL = decADRTTL - cls_Static.decValue(sAKAMTB00);
+                else if (strDBX == "ADDTTL") decADDTTL = decADDTTL - cls_Static.decValue(sAKAMTB00);
+                decimal decADGTTL = cls_Static.decValue(strADGTTL) - cls_Static.decValue(sAKAMTB00);
 
                 cdr00.Close();
 
@@ -1174,7 +1175,7 @@ public partial class frmIncomes : Form
         }
         void combAGTOBB01_SelectedValueChanged(object sender, System.EventArgs e)
         {
-            if (bNACT02) return;
+            if (bNACT02 || combAKTOBB01.SelectedValue == null) return;
 
            txtAKTELB01.Text =  combAKTOBB01.SelectedValue.ToString();
         }
