@@ -25,7 +25,7 @@ namespace MelvoLio
 
             xlApp = new Microsoft.Office.Interop.Excel.Application();
             xlApp.Visible = true;
-            xlWbs = xlApp.Workbooks.Add("workbook");
+            xlWbs = xlApp.Workbooks.Add(Type.Missing);
             xlWks = (Worksheet)xlWbs.Sheets[1];
             xlWks.DisplayRightToLeft = true;
             xlWks.PageSetup.Orientation = Microsoft.Office.Interop.Excel.XlPageOrientation.xlLandscape;
