@@ -319,7 +319,7 @@ namespace MelvoLio
 
             string sWhere = "";
             if (txtAUNUMB00.Text.Trim().Length > 0)
-                sWhere = "WHERE AUNUMB LIKE '" + cls_Static.sGet_sStrSQL(txtAUNUMB00.Text) + "%' ";
+                sWhere = "WHERE (AUNUMB LIKE '" + cls_Static.sGet_sStrSQL(txtAUNUMB00.Text) + "%' OR VAL(AUNUMB) LIKE '" + cls_Static.sGet_sStrSQL(txtAUNUMB00.Text.Trim()) + "%') ";
 
             if (txtAUDESC00.Text.Trim().Length > 0)
             {
@@ -1151,17 +1151,17 @@ namespace MelvoLio
                 string sAJGTTL = conn_rd.GetValue(conn_rd.GetOrdinal("AJGTTL")).ToString().Trim();
 
                 decimal dAJ_Amt = cls_Static.decValue(sAJ_Amt) -
-                    cls_Static.decValue(txtAUAMTB01.Text);
+                    cls_Static.decValue(sAUAMTB00);
                 decimal dAJRTTL = cls_Static.decValue(sAJRTTL);
                 decimal dAJDTTL = cls_Static.decValue(sAJDTTL);
 
                 if (sAJXTTL == "AJRTTL")
-                    dAJRTTL = dAJRTTL - cls_Static.decValue(txtAUAMTB01.Text);
+                    dAJRTTL = dAJRTTL - cls_Static.decValue(sAUAMTB00);
                 else if (sAJXTTL == "AJDTTL")
-                    dAJDTTL = dAJDTTL - cls_Static.decValue(txtAUAMTB01.Text);
+                    dAJDTTL = dAJDTTL - cls_Static.decValue(sAUAMTB00);
 
                 decimal dAJGTTL = cls_Static.decValue(sAJGTTL) -
-                        cls_Static.decValue(txtAUAMTB01.Text);
+                        cls_Static.decValue(sAUAMTB00);
 
                 conn_rd.Close();
 
@@ -1230,7 +1230,7 @@ namespace MelvoLio
 
         private void combAGTOBB01_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (bNACT02) return;
+            if (bNACT02 || combAUTOBB01.SelectedValue == null) return;
 
             txtAUTELB01.Text = combAUTOBB01.SelectedValue.ToString();
         }//private void combAGTOBB01_SelectedValueChanged(object sender, EventArgs e)
