@@ -24,7 +24,7 @@ namespace MelvoLio
 
             xlApp = new Excel.Application();
             xlApp.Visible = true;
-            xlWorkbook = xlApp.Workbooks.Add("workbook");
+            xlWorkbook = xlApp.Workbooks.Add(Type.Missing);
             xlWorksheet = (Excel.Worksheet)xlWorkbook.Sheets[1];
             xlWorksheet.DisplayRightToLeft = true;
             xlWorksheet.PageSetup.LeftMargin = xlWorkbook.Application.CentimetersToPoints(0.5F);
