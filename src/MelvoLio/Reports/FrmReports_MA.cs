@@ -21,7 +21,7 @@ namespace MelvoLio
             oXL.Visible = true;
 
             //Get a new workbook.
-            oWB = (Microsoft.Office.Interop.Excel._Workbook)(oXL.Workbooks.Add("workbook"));
+            oWB = (Microsoft.Office.Interop.Excel._Workbook)(oXL.Workbooks.Add(misvalue));
             oSheet = (Microsoft.Office.Interop.Excel._Worksheet)oWB.ActiveSheet;
 
             oSheet.DisplayRightToLeft = true;
