@@ -17,7 +17,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application _Excel = new Microsoft.Office.Interop.Excel.Application();
             _Excel.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook _book = _Excel.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook _book = _Excel.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet _sheet = (Microsoft.Office.Interop.Excel.Worksheet)_book.Sheets[1];
             _sheet.PageSetup.TopMargin = _book.Application.InchesToPoints(0.15D);
             _sheet.PageSetup.BottomMargin = _book.Application.InchesToPoints(0.15D);
