@@ -462,7 +462,7 @@ namespace MelvoLio
             oRange.Font.Bold = true;
             oRange.VerticalAlignment = (int)Excel.XlVAlign.xlVAlignCenter;
             oRange.Borders[Excel.XlBordersIndex.xlEdgeBottom].LineStyle = (int)Excel.XlLineStyle.xlDash;
-            oRange[1, 1] = "=SUM(R[-4]C:R[-1]C)";
+            oRange[1, 1] = "=SUM(R[-5]C:R[-1]C)";
 
             oRange = oSheet.get_Range((Excel.Range)oSheet.Cells[row, 10], (Excel.Range)oSheet.Cells[row, 10]);
             oRange.MergeCells = true;
