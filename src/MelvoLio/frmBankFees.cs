@@ -151,8 +151,9 @@ namespace MelvoLio
             string strOrderBy = "";
             if (txtAVNUMB00.Text.Trim().Length > 0)
             {
-                strWhr = "WHERE AVNUMB LIKE ? ";
+                strWhr = "WHERE (AVNUMB LIKE ? OR VAL(AVNUMB) LIKE ?) ";
                 cmd.Parameters.AddWithValue("@AVNUMB", txtAVNUMB00.Text + "%");
+                cmd.Parameters.AddWithValue("@AVNUMB1", txtAVNUMB00.Text.Trim() + "%");
             }
             if (txtAVDESC00.Text.Trim().Length > 0)
             {
