@@ -277,8 +277,9 @@ namespace MelvoLio
 
             if (txtAONUMB00.Text.Trim().Length > 0)
             {
-                sWhereDbCommand = "WHERE AONUMB LIKE ? ";
+                sWhereDbCommand = "WHERE (AONUMB LIKE ? OR VAL(AONUMB) LIKE ?) ";
                 oOleDbCommand.Parameters.AddWithValue("@AONUMB", txtAONUMB00.Text + "%");
+                oOleDbCommand.Parameters.AddWithValue("@AONUMB1", txtAONUMB00.Text.Trim() + "%");
             }
 
             if (sAOAINF.Length > 0)
