@@ -15,7 +15,7 @@ namespace MelvoLio
             Excel.Application xlApp = new Excel.Application();
             xlApp.Visible = true;
 
-            Excel.Workbook xlWorkBook = xlApp.Workbooks.Add("workbook");
+            Excel.Workbook xlWorkBook = xlApp.Workbooks.Add(Type.Missing);
             Excel.Worksheet xlWorkSheet = (Excel.Worksheet)xlWorkBook.Sheets[1];
 
             xlWorkSheet.DisplayRightToLeft = true;
@@ -538,7 +538,7 @@ namespace MelvoLio
                 range = (Excel.Range)xlWorkSheet.Cells[i, 4];
                 range.set_Item(1, 1, sSql);
                 sSql = dbReader.GetValue(dbReader.GetOrdinal("AKAMTB")).ToString().Trim();
-                if (cls_Static.decValue(slA02_042) != 0)
+                if (cls_Static.decValue(sSql) != 0)
                 {
                     range = (Excel.Range)xlWorkSheet.Cells[i, 5];
                     range.NumberFormat = "#,##0.00";
@@ -603,7 +603,7 @@ namespace MelvoLio
                 range = (Excel.Range)xlWorkSheet.Cells[i, 4];
                 range.set_Item(1, 1, sSql);
                 sSql = dbReader.GetValue(dbReader.GetOrdinal("AKAMTB")).ToString().Trim();
-                if (cls_Static.decValue(slA02_045) != 0)
+                if (cls_Static.decValue(sSql) != 0)
                 {
                     range = (Excel.Range)xlWorkSheet.Cells[i, 5];
                     range.NumberFormat = "#,##0.00";
@@ -669,7 +669,7 @@ namespace MelvoLio
                 range = (Excel.Range)xlWorkSheet.Cells[i, 4];
                 range.set_Item(1, 1, sSql);
                 sSql = dbReader.GetValue(dbReader.GetOrdinal("AKAMTB")).ToString().Trim();
-                if (cls_Static.decValue(slA02_048) != 0)
+                if (cls_Static.decValue(sSql) != 0)
                 {
                     range = (Excel.Range)xlWorkSheet.Cells[i, 5];
                     range.NumberFormat = "#,##0.00";
@@ -730,7 +730,7 @@ namespace MelvoLio
                 range = (Excel.Range)xlWorkSheet.Cells[i, 4];
                 range.set_Item(1, 1, sSql);
                 sSql = dbReader.GetValue(dbReader.GetOrdinal("AKAMTB")).ToString().Trim();
-                if (cls_Static.decValue(slA02_051) != 0)
+                if (cls_Static.decValue(sSql) != 0)
                 {
                     range = (Excel.Range)xlWorkSheet.Cells[i, 5];
                     range.NumberFormat = "#,##0.00";
