@@ -187,8 +187,9 @@ namespace MelvoLio
 
             if(txtAKNUMB00.Text.Trim().Length > 0)             
             {
-                sAKNUMBQry00 = "AND AKNUMB LIKE ? ";
+                sAKNUMBQry00 = "AND (AKNUMB LIKE ? OR VAL(AKNUMB) LIKE ?) ";
                 oCmd.Parameters.AddWithValue("@AKNUMB", txtAKNUMB00.Text + "%");
+                oCmd.Parameters.AddWithValue("@AKNUMB1", txtAKNUMB00.Text.Trim() + "%");
             }
             
             if (txtAKDESC00.Text.Trim().Length > 0)
@@ -618,10 +619,10 @@ namespace MelvoLio
                 string sADDTTL = oDR.GetValue(oDR.GetOrdinal("ADDTTL")).ToString().Trim();
                 string sADGTTL = oDR.GetValue(oDR.GetOrdinal("ADGTTL")).ToString().Trim();
 
-                decimal dADDOAX = cls_Static.decValue(sADDOAX) - cls_Static.decValue(txtAKAMTB01.Text);
+                decimal dADDOAX = cls_Static.decValue(sADDOAX) - cls_Static.decValue(sAKAMTB00);
                 decimal dADDTTL = cls_Static.decValue(sADDTTL);
-                dADDTTL -= dSign00 * cls_Static.decValue(txtAKAMTB01.Text);
-                decimal dADGTTL = cls_Static.decValue(sADGTTL) - dSign00 * cls_Static.decValue(txtAKAMTB01.Text);
+                dADDTTL -= dSign00 * cls_Static.decValue(sAKAMTB00);
+                decimal dADGTTL = cls_Static.decValue(sADGTTL) - dSign00 * cls_Static.decValue(sAKAMTB00);
 
 
                 oDR.Close();
