@@ -111,6 +111,7 @@ namespace MelvoLio
         private void MMFileExit_Click(object sender, EventArgs e)
         {
             Close();
+            if (!IsDisposed) return;
 
             mMain.bNoCheck_Closing00 = true;
             mMain.Close();
