@@ -10,7 +10,7 @@ namespace MelvoLio.Controllers
     {
       string sStr;
 
-      sStr = "SELECT BDNAME,BDAMTB,BDNACT,BDPRIO FROM CSBDPT ";
+      sStr = "SELECT ACNUMB,ACNAME FROM CSACPT ";
 
       psqlComd.CommandText = sStr;
 
@@ -26,8 +26,8 @@ namespace MelvoLio.Controllers
           {
             rMClass = new cls_CSACPTModel
             {
-              ACNUMB = rdr.GetValue(rdr.GetOrdinal("BDNAME")).ToString().Trim(),
-              ACNAME = rdr.GetValue(rdr.GetOrdinal("BDAMTB")).ToString().Trim(),
+              ACNUMB = rdr.GetValue(rdr.GetOrdinal("ACNUMB")).ToString().Trim(),
+              ACNAME = rdr.GetValue(rdr.GetOrdinal("ACNAME")).ToString().Trim(),
             };
           }
         }
