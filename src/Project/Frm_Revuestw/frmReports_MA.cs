@@ -17,7 +17,7 @@ namespace MelvoLio
 			Excel.Application app = new Excel.ApplicationClass();
 			app.Visible = true;  
 			
-			Excel.Workbook wb = app.Workbooks.Add("workbook");
+			Excel.Workbook wb = app.Workbooks.Add(Type.Missing);
 			Excel.Worksheet ws = wb.Sheets[1] as Excel.Worksheet;
 			
 			OleDbConnection conn = new OleDbConnection(cls_Static.sConStr);						
