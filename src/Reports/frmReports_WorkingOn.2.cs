@@ -158,6 +158,10 @@ namespace MelvoLio
                 sNew = Vald.GetValue(Vald.GetOrdinal("AHACNT")).ToString().Trim();
                 Range.set_Item(1, 1, cls_Static.iValue(sNew));
             }
+            Vald.Close();
+            Vald.Dispose();
+            VCmd.Dispose();
+            VConn.Dispose();
             if (iRow >= iRec)
             {
                 Range = WSheet.get_Range(WSheet.Cells[iRec, 1], WSheet.Cells[iRow, 6]);
