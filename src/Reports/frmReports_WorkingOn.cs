@@ -15,7 +15,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application oExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
             oExcel.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook oBook = oExcel.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook oBook = oExcel.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet oSheet = (Microsoft.Office.Interop.Excel.Worksheet)oBook.Sheets[1];  
 
             oSheet.DisplayRightToLeft = true;
@@ -127,7 +127,7 @@ namespace MelvoLio
                 if (sTemp.Length == 8)
                 {
                     dt=DateTime.ParseExact(sTemp, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
-                    if (irw == iRowBgn) dTemp = dt;
+                    if (irw == iRowBgn || dTemp.Year == 1) dTemp = dt;
                     while (dTemp.Year*100+dTemp.Month <  dt.Year * 100 + dt.Month) 
                     {
                         oRange = (Microsoft.Office.Interop.Excel.Range)oSheet.Cells[irw, 1];
