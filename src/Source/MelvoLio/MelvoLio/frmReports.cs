@@ -194,12 +194,12 @@ namespace MelvoLio
             oRng.Value = "مجموع المداخيل";
             if (bWord != 0)
             {
-                oRng = (Microsoft.Office.Interop.Excel.Range)oSheet.Cells[iR, 3];
+                oRng = (Microsoft.Office.Interop.Excel.Range)oSheet.Cells[iR, 4];
                 oRng.NumberFormat = "#,##0.00";
                 oRng.Value = bWord;
             }
             stemp = cls_Static.sGet_Tifkit(bWord.ToString("###0.00")) + " ل.ل";
-            oRng = oSheet.get_Range(oSheet.Cells[iR, 3], oSheet.Cells[iR, 5]);
+            oRng = oSheet.get_Range(oSheet.Cells[iR, 5], oSheet.Cells[iR, 5]);
             oRng.MergeCells = true;
             oRng.Value = stemp;
 
