@@ -199,6 +199,7 @@ namespace MelvoLio
                     xlRange.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
                     xlRange.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
                     xlRange.Item[1, 1] = cls_Static.decValue(strValue);
+                    decSum += cls_Static.decValue(strValue);
                 }
                 iRow++;
 
@@ -236,6 +237,7 @@ namespace MelvoLio
                     xlRange.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
                     xlRange.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
                     xlRange.Item[1, 1] = cls_Static.decValue(strValue);
+                    decSum += cls_Static.decValue(strValue);
                 }
 
                 iRow++;
@@ -588,7 +590,7 @@ namespace MelvoLio
                 xlRange = (Microsoft.Office.Interop.Excel.Range)myWorkSheet.Cells[iRow, 4];
                 xlRange.Item[1, 1] = strValue;
                 strValue = dr.GetValue(dr.GetOrdinal("AKAMTB")).ToString().Trim();
-                if (cls_Static.decValue(strF) != 0)
+                if (cls_Static.decValue(strValue) != 0)
                 {
                     xlRange = (Microsoft.Office.Interop.Excel.Range)myWorkSheet.Cells[iRow, 5];
                     xlRange.NumberFormat = "#,##0";
@@ -664,7 +666,7 @@ namespace MelvoLio
                 xlRange = (Microsoft.Office.Interop.Excel.Range)myWorkSheet.Cells[iRow, 4];
                 xlRange.Item[1, 1] = strValue;
                 strValue = dr.GetValue(dr.GetOrdinal("AKAMTB")).ToString().Trim();
-                if (cls_Static.decValue(strI) != 0)
+                if (cls_Static.decValue(strValue) != 0)
                 {
                     xlRange = (Microsoft.Office.Interop.Excel.Range)myWorkSheet.Cells[iRow, 5];
                     xlRange.NumberFormat = "#,##0";
@@ -750,7 +752,7 @@ namespace MelvoLio
                     xlRange.Item[1, 1] = "";
                     strValue = tblData.Rows[ix]["FAMTB"].ToString();
                     decValueS += cls_Static.decValue(strValue);
-                    if (cls_Static.decValue(strL) != 0)
+                    if (cls_Static.decValue(strValue) != 0)
                     {
                         xlRange = (Microsoft.Office.Interop.Excel.Range)myWorkSheet.Cells[iRow, 5];
                         xlRange.NumberFormat = "#,##0";
@@ -818,7 +820,7 @@ namespace MelvoLio
                     xlRange.Item[1, 1] = "";
                     strValue = tblData1.Rows[ix]["FAMTB"].ToString();
                     decValueS1 += cls_Static.decValue(strValue);
-                    if (cls_Static.decValue(strL) != 0)
+                    if (cls_Static.decValue(strValue) != 0)
                     {
                         xlRange = (Microsoft.Office.Interop.Excel.Range)myWorkSheet.Cells[iRow, 5];
                         xlRange.NumberFormat = "#,##0";
@@ -852,7 +854,7 @@ namespace MelvoLio
                     xlRange.IndentLevel = 1;
                     xlRange.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
                     xlRange.Item[1, 1] = cls_Static.decValue(strO);
-                    decSum += cls_Static.decValue(strO);
+                    decSum -= cls_Static.decValue(strO);
                 }
             }
             dr.Close();
