@@ -28,7 +28,7 @@ namespace MelvoLio
             oXLS.Visible = true;
 
 
-            Excel.Workbook xlBook = oXLS.Workbooks.Add("workbook");
+            Excel.Workbook xlBook = oXLS.Workbooks.Add(Type.Missing);
 
             Excel.Worksheet oWS = ((Excel.Worksheet)xlBook.Sheets[1]);
             oWS.DisplayRightToLeft = true;
