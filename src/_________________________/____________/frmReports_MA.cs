@@ -16,7 +16,7 @@ namespace MelvoLio
             xlapp = new Microsoft.Office.Interop.Excel.Application();
             xlapp.Visible = true;
             Workbook xlWorkB;
-            xlWorkB = xlapp.Workbooks.Add("workbook");
+            xlWorkB = xlapp.Workbooks.Add(Type.Missing);
             Worksheet xlsheet = (Worksheet)xlWorkB.Sheets[1];
             xlsheet.DisplayRightToLeft = true;
             Image img = Properties.Resources.lb;
