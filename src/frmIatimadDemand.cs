@@ -118,6 +118,7 @@ namespace MelvoLio
         }
         private void butUpd00_Click(object sender, EventArgs e)
         {
+            if (DGV00.CurrentRow == null) return;
             iRow00 = DGV00.CurrentRow.Index;
             if (iRow00 < 0) return;
 
@@ -745,6 +746,7 @@ namespace MelvoLio
 
         private void butExtract_Click(object sender, EventArgs e)
         {
+            if (DGV00.CurrentRow == null) return;
             int iRow = DGV00.CurrentRow.Index;
             if (iRow < 0) return;
             string psAQNUMB = DGV00.Rows[iRow].Cells[6].Value.ToString();
