@@ -590,8 +590,9 @@ namespace MelvoLio
 
             if (txtSAHNUMB00.Text.Trim().Length > 0)
             {
-                sWhrRow00 = "WHERE AHNUMB LIKE ? ";
+                sWhrRow00 = "WHERE (AHNUMB LIKE ? OR VAL(AHNUMB) LIKE ?) ";
                 oCom00.Parameters.AddWithValue("?", txtSAHNUMB00.Text + "%");
+                oCom00.Parameters.AddWithValue("?", txtSAHNUMB00.Text.Trim() + "%");
             }
 
             if (sAhChapterF.Length > 0)
