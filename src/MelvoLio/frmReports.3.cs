@@ -504,7 +504,7 @@ namespace MelvoLio
                 Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 4];
                 Range1[1, 1] = sADPREV;
                 sADPREV = TheDataReader01.GetValue(TheDataReader01.GetOrdinal("AKAMTB")).ToString().Trim();
-                if (cls_Static.decValue(sADDOA1) != 0)
+                if (cls_Static.decValue(sADPREV) != 0)
                 {
                     Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 5];
                     Range1.NumberFormat = "#,##0.00";
@@ -567,7 +567,7 @@ namespace MelvoLio
                 Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 4];
                 Range1[1, 1] = sADPREV;
                 sADPREV = TheDataReader01.GetValue(TheDataReader01.GetOrdinal("AKAMTB")).ToString().Trim();
-                if (cls_Static.decValue(sADDOA2) != 0)
+                if (cls_Static.decValue(sADPREV) != 0)
                 {
                     Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 5];
                     Range1.NumberFormat = "#,##0.00";
@@ -630,7 +630,7 @@ namespace MelvoLio
                 Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 4];
                 Range1[1, 1] = sADPREV;
                 sADPREV = TheDataReader01.GetValue(TheDataReader01.GetOrdinal("AKAMTB")).ToString().Trim();
-                if (cls_Static.decValue(sADDOA3) != 0)
+                if (cls_Static.decValue(sADPREV) != 0)
                 {
                     Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 5];
                     Range1.NumberFormat = "#,##0.00";
@@ -650,7 +650,7 @@ namespace MelvoLio
                     Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 4];
                     Range1[1, 1] = sADPREV;
                     sADPREV = TheDataReader01.GetValue(TheDataReader01.GetOrdinal("AKAMTB")).ToString().Trim();
-                    if (cls_Static.decValue(sADDOA3) != 0)
+                    if (cls_Static.decValue(sADPREV) != 0)
                     {
                         Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 5];
                         Range1.NumberFormat = "#,##0.00";
@@ -689,7 +689,7 @@ namespace MelvoLio
                 Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 4];
                 Range1[1, 1] = sADPREV;
                 sADPREV = TheDataReader01.GetValue(TheDataReader01.GetOrdinal("AKAMTB")).ToString().Trim();
-                if (cls_Static.decValue(sADDOA4) != 0)
+                if (cls_Static.decValue(sADPREV) != 0)
                 {
                     Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 5];
                     Range1.NumberFormat = "#,##0.00";
@@ -709,7 +709,7 @@ namespace MelvoLio
                     Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 4];
                     Range1[1, 1] = sADPREV;
                     sADPREV = TheDataReader01.GetValue(TheDataReader01.GetOrdinal("AKAMTB")).ToString().Trim();
-                    if (cls_Static.decValue(sADDOA4) != 0)
+                    if (cls_Static.decValue(sADPREV) != 0)
                     {
                         Range1 = (Excel.Range)NamouzajSheet.Cells[xlRow, 5];
                         Range1.NumberFormat = "#,##0.00";
