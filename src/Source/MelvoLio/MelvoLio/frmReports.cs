@@ -149,7 +149,7 @@ namespace MelvoLio
                 {
                     dtm = DateTime.ParseExact(stemp, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
 
-                    if (iR == iRfs)
+                    if (iR == iRfs || dtm_Last.Year == 1)
                         dtm_Last = dtm;
 
                     while ((dtm_Last.Year * 100 + dtm_Last.Month) < (dtm.Year * 100 + dtm.Month))
