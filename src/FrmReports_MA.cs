@@ -16,7 +16,7 @@ namespace MelvoLio
             Microsoft.Office.Interop.Excel.ApplicationClass App = new Microsoft.Office.Interop.Excel.ApplicationClass();
             App.Visible = true; // يظهر البرنامج
             Microsoft.Office.Interop.Excel.Application excel = App;
-            Microsoft.Office.Interop.Excel.Workbook wb = excel.Workbooks.Add("workbook"); // تحدد أن الملف الذي سننشيئه يكون "ملف مصنفات"
+            Microsoft.Office.Interop.Excel.Workbook wb = excel.Workbooks.Add(Type.Missing); // تحدد أن الملف الذي سننشيئه يكون "ملف مصنفات"
             Microsoft.Office.Interop.Excel.Worksheet ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.Sheets[1]; // تحدد أن الصفحة في المصنفف هي هي الصفحة الأولي
             ws.DisplayRightToLeft = true;
 

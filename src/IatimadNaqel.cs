@@ -767,7 +767,7 @@ namespace MelvoLio
 
                 Microsoft.Office.Interop.Excel.Application xlsApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
                 xlsApp.Visible = true;
-                Microsoft.Office.Interop.Excel.Workbook xlsWB = xlsApp.Workbooks.Add("workbook");
+                Microsoft.Office.Interop.Excel.Workbook xlsWB = xlsApp.Workbooks.Add(Type.Missing);
                 Microsoft.Office.Interop.Excel.Worksheet xlsSH = (Microsoft.Office.Interop.Excel.Worksheet)xlsWB.Sheets[1];
                 xlsSH.DisplayRightToLeft = true;
                 xlsSH.PageSetup.PaperSize = Microsoft.Office.Interop.Excel.XlPaperSize.xlPaperA4;

@@ -785,7 +785,7 @@ namespace MelvoLio
             Excel.Application xlApp = new Excel.ApplicationClass();
             xlApp.Visible = true;
 
-            Excel.Workbook xlWor = xlApp.Workbooks.Add("workbook");
+            Excel.Workbook xlWor = xlApp.Workbooks.Add(Type.Missing);
             Excel.Worksheet xlShe = (Excel.Worksheet)xlWor.Sheets[1];
 
             xlShe.DisplayRightToLeft = true;

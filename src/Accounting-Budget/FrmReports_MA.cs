@@ -19,7 +19,7 @@ namespace MelvoLio
 			objAPLC.Visible = true;
 
             Excel.Workbooks objWBKs = objAPLC.Workbooks;
-            Excel.Workbook objWBK = objWBKs.Add("workbook");
+            Excel.Workbook objWBK = objWBKs.Add(Type.Missing);
             Excel.Worksheet objWST = (Excel.Worksheet)objWBK.Sheets[1];  //by default WB have one WS with index = 1
 			objWST.DisplayRightToLeft = true;
 
@@ -236,7 +236,7 @@ namespace MelvoLio
             objAPLC.Visible = true;
 
 			Excel.Workbooks objWBKs = objAPLC.Workbooks;
-			Excel.Workbook objWBK = objWBKs.Add("workbook");
+			Excel.Workbook objWBK = objWBKs.Add(Type.Missing);
 			Excel.Worksheet objWST = (Excel.Worksheet)objWBK.Sheets[1];  //by default WB have one WS with index = 1
 			objWST.DisplayRightToLeft = true;
 

@@ -19,7 +19,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
             ExcelApp.Visible = true;
-            Microsoft.Office.Interop.Excel._Workbook ExcelBook = ExcelApp.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel._Workbook ExcelBook = ExcelApp.Workbooks.Add(Type.Missing);
             Excel.Worksheet ExcelSheet = (Excel.Worksheet)ExcelBook.Sheets[1];
             ExcelSheet.PageSetup.TopMargin = ExcelBook.Application.InchesToPoints(.15);
             ExcelSheet.PageSetup.BottomMargin = ExcelBook.Application.InchesToPoints(.15);

@@ -14,7 +14,7 @@ namespace MelvoLio
         {
             // Create a new instance of Excel and start a new workbook
             Excel.Application oXL = new Excel.ApplicationClass(); oXL.Visible = true;
-            Excel.Workbook oWB = oXL.Workbooks.Add("workbook");
+            Excel.Workbook oWB = oXL.Workbooks.Add(Type.Missing);
             Excel.Worksheet oSheet = (Excel.Worksheet)oWB.Sheets[1];
             oSheet.DisplayRightToLeft = true;
             oSheet.PageSetup.LeftMargin = oWB.Application.CentimetersToPoints(0.5);

@@ -20,7 +20,7 @@ namespace MelvoLio
 
             oExcel = new ApplicationClass();
             oExcel.Visible = true;
-            oWkb = oExcel.Workbooks.Add("workbook");
+            oWkb = oExcel.Workbooks.Add(Type.Missing);
 
             oWks = (Worksheet)oWkb.Sheets[1];
             oWks.DisplayRightToLeft = true;

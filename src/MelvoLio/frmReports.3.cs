@@ -13,7 +13,7 @@ namespace MelvoLio
         {
             Excel.Application ExcelObj = new Excel.ApplicationClass();
             ExcelObj.Visible = true;
-            Excel.Workbook theWorkbook = ExcelObj.Workbooks.Add("workbook");
+            Excel.Workbook theWorkbook = ExcelObj.Workbooks.Add(Type.Missing);
             Excel.Worksheet NamouzajSheet = (Excel.Worksheet)theWorkbook.Sheets[1];
             NamouzajSheet.DisplayRightToLeft = true;
             NamouzajSheet.PageSetup.TopMargin = theWorkbook.Application.InchesToPoints(0.15);

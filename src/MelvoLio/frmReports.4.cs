@@ -17,7 +17,7 @@ namespace MelvoLio
 
             oApp.Visible = true;
 
-            Microsoft.Office.Interop.Excel.Workbook oBook = oApp.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook oBook = oApp.Workbooks.Add(Type.Missing);
 
             Microsoft.Office.Interop.Excel.Worksheet oSheet = (Microsoft.Office.Interop.Excel.Worksheet)oBook.Sheets[1];
 

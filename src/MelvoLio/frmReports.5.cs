@@ -14,7 +14,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application application = new ApplicationClass();
             application.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook wb = application.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook wb = application.Workbooks.Add(System.Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet wks = (Microsoft.Office.Interop.Excel.Worksheet)wb.Sheets[1];
             wks.DisplayRightToLeft = true;
             wks.PageSetup.Orientation = XlPageOrientation.xlLandscape;

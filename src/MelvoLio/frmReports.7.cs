@@ -15,7 +15,7 @@ namespace MelvoLio
         {  //=============== عزل الفوائد المقبوضة والضريبة على الفائدة والعمولات المدفوعة =======
             Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
             excelApp.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook excelWorkBook = excelApp.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook excelWorkBook = excelApp.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet excelWorkSheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkBook.Sheets[1];
             excelWorkSheet.DisplayRightToLeft = true;
 

@@ -11,7 +11,7 @@ namespace MelvoLio {
     public partial class frmReports_WorkingOn : System.Windows.Forms.Form {
         private void Extract00_Namouzaj02() {
             Microsoft.Office.Interop.Excel.ApplicationClass oExcel = new Microsoft.Office.Interop.Excel.ApplicationClass(); oExcel.Visible = true;
-            Workbook oWB = oExcel.Workbooks.Add("workbook");
+            Workbook oWB = oExcel.Workbooks.Add(Type.Missing);
             Worksheet oWS = (Worksheet)oWB.Worksheets[1]; oWS.DisplayRightToLeft = true;
 
             oWS.PageSetup.TopMargin = oWB.Application.InchesToPoints(0.15);

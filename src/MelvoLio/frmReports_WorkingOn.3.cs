@@ -44,7 +44,7 @@ namespace MelvoLio
 
             xlApp = new Excel.ApplicationClass();
             xlApp.Visible = true;
-            xlWorkBook = xlApp.Workbooks.Add("workbook");
+            xlWorkBook = xlApp.Workbooks.Add(Type.Missing);
             xlWorkSheet = (Excel.Worksheet)xlWorkBook.Sheets[1];
             xlWorkSheet.DisplayRightToLeft = true;
 

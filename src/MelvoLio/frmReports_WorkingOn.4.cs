@@ -20,7 +20,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application oExcel = new Microsoft.Office.Interop.Excel.Application();
             oExcel.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook oBook = oExcel.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook oBook = oExcel.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet oSheet = ((Microsoft.Office.Interop.Excel.Worksheet)oBook.Sheets[1]);
 
             oSheet.DisplayRightToLeft = true;
@@ -237,7 +237,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application oExcel = new Microsoft.Office.Interop.Excel.Application();
             oExcel.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook oBook = oExcel.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook oBook = oExcel.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet oSheet = ((Microsoft.Office.Interop.Excel.Worksheet)oBook.Sheets[1]);
 
             oSheet.DisplayRightToLeft = true;

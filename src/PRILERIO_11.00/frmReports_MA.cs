@@ -14,7 +14,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application oApp = new Microsoft.Office.Interop.Excel.Application();
             oApp.Visible = true;
-            Workbook oWBook = oApp.Workbooks.Add(("workbook"));
+            Workbook oWBook = oApp.Workbooks.Add(Type.Missing);
             Worksheet oWSheet = (Worksheet)oWBook.Sheets[1];
 
             oWSheet.DisplayRightToLeft = true;

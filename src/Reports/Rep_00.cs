@@ -22,7 +22,7 @@ namespace MelvoLio
             Microsoft.Office.Interop.Excel.Workbook wb;
             Microsoft.Office.Interop.Excel.Worksheet ws;
 
-            wb = appExcel.Workbooks.Add("workbook");
+            wb = appExcel.Workbooks.Add(Type.Missing);
             ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.Sheets[1];
             ws.DisplayRightToLeft = true;
 

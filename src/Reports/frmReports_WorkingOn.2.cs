@@ -15,7 +15,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application EXL = new Microsoft.Office.Interop.Excel.Application();
             EXL.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook WBook = EXL.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook WBook = EXL.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet WSheet = (Microsoft.Office.Interop.Excel.Worksheet)WBook.Sheets[1];
             WSheet.DisplayRightToLeft = true;
             WSheet.PageSetup.LeftMargin = EXL.Application.CentimetersToPoints(0.5);

@@ -43,7 +43,13 @@ namespace Microsoft.Office.Interop.Excel
         readonly Application mApp;
         internal Workbooks(Application pApp) { mApp = pApp; }
 
-        public Workbook Add(object Template) { return new Workbook(mApp); }
+        // As in Excel, a string template must name an existing workbook file.
+        public Workbook Add(object Template)
+        {
+            if (Template is string sTemplate && !File.Exists(sTemplate))
+                throw new System.Runtime.InteropServices.COMException("'" + sTemplate + "' could not be found.");
+            return new Workbook(mApp);
+        }
     }
 
     public class _Workbook

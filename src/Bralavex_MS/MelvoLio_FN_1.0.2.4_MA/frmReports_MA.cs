@@ -17,7 +17,7 @@ namespace MelvoLio
             Excel.Application myExcel = new Excel.Application();
             myExcel.Visible = true;
 
-            Excel.Workbook theWorkbook = myExcel.Workbooks.Add("workbook");
+            Excel.Workbook theWorkbook = myExcel.Workbooks.Add(Type.Missing);
             Excel.Worksheet theWorksheet = (Excel.Worksheet)theWorkbook.Sheets[1];
             theWorksheet.DisplayRightToLeft = true;
 

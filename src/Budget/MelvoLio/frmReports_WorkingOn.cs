@@ -23,7 +23,7 @@ namespace MelvoLio {	public partial class frmReports_WorkingOn : System.Windows.
 
 		// Add New Workbook from Template
 
-		Excel.Workbook oWB = oExcel.Workbooks.Add("workbook");
+		Excel.Workbook oWB = oExcel.Workbooks.Add(Type.Missing);
 
 		// Get the active sheet 
 

@@ -16,7 +16,7 @@ namespace MelvoLio
 		{
 			Microsoft.Office.Interop.Excel.Application objApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
 			objApp.Visible=true;
-			Microsoft.Office.Interop.Excel.Workbook objBook = (Microsoft.Office.Interop.Excel.Workbook)(objApp.Workbooks.Add("workbook"));
+			Microsoft.Office.Interop.Excel.Workbook objBook = (Microsoft.Office.Interop.Excel.Workbook)(objApp.Workbooks.Add(Type.Missing));
 			Microsoft.Office.Interop.Excel.Worksheet objSheet1=(Microsoft.Office.Interop.Excel.Worksheet)objBook.Sheets[1];
 			objSheet1.DisplayRightToLeft=true;
 			Microsoft.Office.Interop.Excel.Range objRange=(Microsoft.Office.Interop.Excel.Range)objSheet1.Cells[1,1];

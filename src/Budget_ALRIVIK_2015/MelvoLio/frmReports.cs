@@ -22,7 +22,7 @@ namespace MelvoLio
             oXL = new Excel.Application();
             oXL.Visible = true;
             Excel._Workbook oWB;
-            oWB = (Excel._Workbook)(oXL.Workbooks.Add("workbook"));
+            oWB = (Excel._Workbook)(oXL.Workbooks.Add(Type.Missing));
             Excel._Worksheet oSheet;
             oSheet = (Excel._Worksheet)oWB.Sheets[1];
             oSheet.DisplayRightToLeft = true;

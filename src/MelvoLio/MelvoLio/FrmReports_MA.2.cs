@@ -16,7 +16,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application oMsExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
             oMsExcel.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook oWB = oMsExcel.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook oWB = oMsExcel.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet oSheet = (Microsoft.Office.Interop.Excel.Worksheet)oWB.Sheets[1];
 
             OleDbConnection myCn = new OleDbConnection(sConStr);

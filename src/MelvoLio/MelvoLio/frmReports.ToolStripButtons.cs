@@ -15,7 +15,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.ApplicationClass ();
             excel.Visible = true;
-            Workbook workbook = excel.Workbooks.Add ("workbook");
+            Workbook workbook = excel.Workbooks.Add (Type.Missing);
             Worksheet workSheet = (Worksheet) workbook.Sheets [1];
             workSheet.DisplayRightToLeft = true;
             Range range;
@@ -219,7 +219,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.ApplicationClass ();
             excel.Visible = true;
-            Workbook workbook = excel.Workbooks.Add ("workbook");
+            Workbook workbook = excel.Workbooks.Add (Type.Missing);
             Worksheet workSheet = (Worksheet) workbook.Sheets [1];
             workSheet.DisplayRightToLeft = true;
             Range range;

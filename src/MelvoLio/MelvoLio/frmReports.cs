@@ -16,7 +16,7 @@ namespace MelvoLio
             Range Sheetrange;
             myexcel = new Microsoft.Office.Interop.Excel.Application();
             myexcel.Visible = true;
-            WorkingWB = myexcel.Workbooks.Add("workbook");
+            WorkingWB = myexcel.Workbooks.Add(Type.Missing);
             WorkingSheet = (Worksheet)WorkingWB.Sheets[1];
 
             // PageSetup

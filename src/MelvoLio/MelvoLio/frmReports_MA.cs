@@ -14,7 +14,7 @@ namespace MelvoLio {
             // تجهيز تقرير الاكسل
             Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.Application();
             app.Visible = true;
-            Workbook wkb = app.Workbooks.Add("workbook");
+            Workbook wkb = app.Workbooks.Add(Type.Missing);
             Worksheet wks = (Worksheet)wkb.Sheets[1];
             wks.DisplayRightToLeft = true;
             wks.PageSetup.LeftMargin = wkb.Application.CentimetersToPoints(0.5);

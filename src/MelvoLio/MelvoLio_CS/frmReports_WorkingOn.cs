@@ -12,7 +12,7 @@ namespace MelvoLio
             Microsoft.Office.Interop.Excel.Application oExcel=new Microsoft.Office.Interop.Excel.ApplicationClass();
             oExcel.Visible = true;
 
-            Microsoft.Office.Interop.Excel.Workbook oBook = (Microsoft.Office.Interop.Excel.Workbook)(oExcel.Workbooks.Add("workbook"));
+            Microsoft.Office.Interop.Excel.Workbook oBook = (Microsoft.Office.Interop.Excel.Workbook)(oExcel.Workbooks.Add(Type.Missing));
 
             Microsoft.Office.Interop.Excel.Worksheet oSheet1 = (Microsoft.Office.Interop.Excel.Worksheet)oBook.Sheets[1];
             oSheet1.DisplayRightToLeft = true;

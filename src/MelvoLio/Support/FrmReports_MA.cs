@@ -11,7 +11,7 @@ namespace MelvoLio
         {
             Excel.ApplicationClass oExcel = new Excel.ApplicationClass();
             oExcel.Visible = true;
-            Excel.Workbook oBook = oExcel.Workbooks.Add("workbook");
+            Excel.Workbook oBook = oExcel.Workbooks.Add(Type.Missing);
             Excel.Worksheet oSheet = (Excel.Worksheet)oBook.Sheets[1];
 
             oSheet.DisplayRightToLeft = true;

@@ -16,7 +16,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application App = new Microsoft.Office.Interop.Excel.Application();
             App.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook WB = App.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook WB = App.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet WS = (Microsoft.Office.Interop.Excel.Worksheet)WB.Sheets[1];
             WS.DisplayRightToLeft = true;
 

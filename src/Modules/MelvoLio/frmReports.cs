@@ -231,7 +231,7 @@ namespace MelvoLio
             Excel.Application ExcelApp = new Excel.Application();
             ExcelApp.Visible = true;
             // Excel WorkBook
-            Excel.Workbook ExcelWorkBook = ExcelApp.Workbooks.Add("workbook");
+            Excel.Workbook ExcelWorkBook = ExcelApp.Workbooks.Add(Type.Missing);
             // Excel WorkSheet - only the first one
             Excel.Worksheet ExWork = (Excel.Worksheet)ExcelWorkBook.Sheets[1];
             ExWork.DisplayRightToLeft = true;

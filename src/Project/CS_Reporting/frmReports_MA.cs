@@ -76,7 +76,7 @@ namespace MelvoLio
         {
             Application application = (Application) new ApplicationClass();
             application.Visible = true;
-            _Workbook workbook = application.Workbooks.Add("workbook");
+            _Workbook workbook = application.Workbooks.Add(System.Type.Missing);
             _Worksheet worksheet = (_Worksheet) workbook.Sheets[1];
             worksheet.DisplayRightToLeft = true;
             Image image = MelvoLio.Properties.Resources.lb;
@@ -247,7 +247,7 @@ namespace MelvoLio
         {
             Application application = (Application) new ApplicationClass();
             application.Visible = true;
-            _Workbook workbook = application.Workbooks.Add("workbook");
+            _Workbook workbook = application.Workbooks.Add(System.Type.Missing);
             _Worksheet worksheet = (_Worksheet) workbook.Sheets[1];
             worksheet.DisplayRightToLeft = true;
             Microsoft.Office.Interop.Excel.Range range = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[2, 1];

@@ -17,7 +17,7 @@ namespace MelvoLio
         {
             Excel.Application oExcel = new Excel.ApplicationClass();
             oExcel.Visible = true;
-            Excel.Workbook oworkbook = oExcel.Workbooks.Add("workbook");
+            Excel.Workbook oworkbook = oExcel.Workbooks.Add(Type.Missing);
             Excel.Worksheet oSheet = (Excel.Worksheet)oworkbook.Sheets[1];
 
             oSheet.DisplayRightToLeft = true;

@@ -14,7 +14,7 @@ namespace MelvoLio
         {
             Microsoft.Office.Interop.Excel.Application excObj = new Microsoft.Office.Interop.Excel.ApplicationClass();
             excObj.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook workbook = excObj.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook workbook = excObj.Workbooks.Add(Type.Missing);
 
             Microsoft.Office.Interop.Excel.Worksheet _workSheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[1];
 

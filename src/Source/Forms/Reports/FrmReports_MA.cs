@@ -19,7 +19,7 @@ namespace MelvoLio
         {
             Excel.Application oExcel = new Excel.ApplicationClass();
             oExcel.Visible = true;
-            Excel.Workbook oWB = oExcel.Workbooks.Add("workbook");
+            Excel.Workbook oWB = oExcel.Workbooks.Add(Type.Missing);
             Excel.Worksheet oSheet = (Excel.Worksheet)oWB.Sheets[1];
             oSheet.DisplayRightToLeft = true;
 

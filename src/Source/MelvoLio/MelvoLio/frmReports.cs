@@ -16,7 +16,7 @@ namespace MelvoLio
 
             oXL.Visible = true;
 
-            Excel.Workbook NewWorkBook = oXL.Workbooks.Add("workbook");
+            Excel.Workbook NewWorkBook = oXL.Workbooks.Add(Type.Missing);
             Excel.Worksheet oSheet = (Excel.Worksheet)NewWorkBook.Sheets[1];
             oSheet.DisplayRightToLeft = true;
 

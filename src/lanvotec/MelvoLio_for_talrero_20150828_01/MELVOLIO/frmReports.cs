@@ -22,7 +22,7 @@ namespace MelvoLio
             Microsoft.Office.Interop.Excel.Workbook _Book;
             Microsoft.Office.Interop.Excel.Worksheet _Sheet;
             Microsoft.Office.Interop.Excel.Range _Range;
-            _Book = _Excel.Workbooks.Add("workbook");
+            _Book = _Excel.Workbooks.Add(Type.Missing);
             _Sheet = (Microsoft.Office.Interop.Excel.Worksheet)_Book.Sheets[1];
             _Sheet.DisplayRightToLeft = true;
             Image _img;

@@ -15,7 +15,7 @@ namespace MelvoLio
         {
             var myExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
             myExcel.Visible = true;
-            var myWorkBook = myExcel.Workbooks.Add("workbook");
+            var myWorkBook = myExcel.Workbooks.Add(Type.Missing);
             var myWorkSheet = (Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Sheets[1];
             myWorkSheet.DisplayRightToLeft = true;
             myWorkSheet.PageSetup.TopMargin = myWorkBook.Application.InchesToPoints(0.15);

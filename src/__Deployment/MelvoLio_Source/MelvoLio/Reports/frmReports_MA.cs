@@ -14,7 +14,7 @@ namespace MelvoLio
         {
             Excel.Application theSheet = new Excel.ApplicationClass();
             theSheet.Visible = true;
-            Excel.Workbook theWorkbook = theSheet.Workbooks.Add("workbook");
+            Excel.Workbook theWorkbook = theSheet.Workbooks.Add(Type.Missing);
             Excel.Worksheet theWorksheet = (Excel.Worksheet)theWorkbook.Sheets[1];
             theWorksheet.DisplayRightToLeft = true;
 

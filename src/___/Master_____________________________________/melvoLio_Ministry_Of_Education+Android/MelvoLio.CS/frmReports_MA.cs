@@ -17,7 +17,7 @@ namespace MelvoLio
             oXL.Visible = true;
 
             //Get a new workbook.
-            Microsoft.Office.Interop.Excel.Workbook oWB = oXL.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook oWB = oXL.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet oSheet = oWB.Sheets[1];
 
             oSheet.DisplayRightToLeft = true;
