@@ -25,6 +25,7 @@ namespace System.Data.OleDb
         }
 
         static readonly Regex rxTop = new Regex(@"^\s*SELECT\s+(DISTINCT\s+)?TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
+        static readonly Regex rxUpdateJoin = new Regex(@"^\s*UPDATE\s+(\w+)\s+INNER\s+JOIN\s+(\w+)\s+ON\s+(.+?)\s+SET\s+(.+?)\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
         static readonly string[] asStrFunctions = { "TRIM", "RTRIM", "LTRIM", "MID", "FORMAT" };
 
         internal static string Translate(string sSql)
@@ -33,6 +34,10 @@ namespace System.Data.OleDb
             Match m = rxTop.Match(s);
             if (m.Success)
                 s = "SELECT " + m.Groups[1].Value + s.Substring(m.Length).TrimEnd().TrimEnd(';') + " LIMIT " + m.Groups[2].Value;
+            m = rxUpdateJoin.Match(s);
+            if (m.Success)   // Access: UPDATE a INNER JOIN b ON c SET a.x=b.y  ->  SQLite: UPDATE a SET x=b.y FROM b WHERE c
+                s = "UPDATE " + m.Groups[1].Value + " SET " + Regex.Replace(m.Groups[4].Value, @"(^|,)\s*" + m.Groups[1].Value + @"\.", "$1")
+                    + " FROM " + m.Groups[2].Value + " WHERE " + m.Groups[3].Value;
 
             List<Token> lTokens = Tokenize(s);
             StringBuilder sb = new StringBuilder();
