@@ -159,6 +159,7 @@ namespace MelvoLio
             reader.Dispose ();
             com.Dispose ();
             con.Dispose ();
+            con.Dispose ();
 
             intRows = intRows + 1;
             range = workSheet.get_Range (workSheet.Cells [intRows, 1], workSheet.Cells [intRows, 4]);
@@ -333,6 +334,7 @@ namespace MelvoLio
             }
             reader.Dispose ();
             com.Dispose ();
+            con.Dispose ();
             con.Dispose ();
 
             intRows = intRows + 1;

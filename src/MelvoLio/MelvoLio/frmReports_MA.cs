@@ -105,6 +105,9 @@ namespace MelvoLio {
                 sTemp = dr.GetValue(dr.GetOrdinal("AOAINT")).ToString().Trim();
                 rng[1, 1] = cls_Static.iValue(sTemp);
             }
+            dr.Dispose();
+            cmd_Obj.Dispose();
+            con_Obj.Dispose();
 
             if (iRow >= iRow_First) {
                 rng = wks.get_Range(wks.Cells[iRow_First, 1], wks.Cells[iRow, 6]);

@@ -327,6 +327,9 @@ namespace MelvoLio
                 yMD = BB5.GetValue(BB5.GetOrdinal("AHACNT")).ToString().Trim();
                 Rg1[1] = cls_Static.iValue(yMD);
             } // END OF WHILE (BB5.Read()) 
+            BB5.Dispose();
+            Cmd.Dispose();
+            Con.Dispose();
 
             if (MyLine >= FirstLine)
             {

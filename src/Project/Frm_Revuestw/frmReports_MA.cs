@@ -210,6 +210,7 @@ namespace MelvoLio
 				cell.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
 				cell[1,1]=cls_Static.sAmin_Sir_MA;				
 			}
+			conn.Dispose();
 			ws = wb.Sheets[1] as Excel.Worksheet;
 			ws.Select(Type.Missing);
 			
