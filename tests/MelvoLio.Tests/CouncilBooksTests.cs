@@ -158,6 +158,10 @@ namespace MelvoLio.Tests
             Forms.Set(f, "txtAUTOBB00", "جمعية");
             Forms.Click(f, "btnSearch");
             Assert.Equal(1, Rows(f));
+            Forms.Set(f, "txtAUTOBB00", "");
+            Forms.Set(f, "txtAUNUMB00", "2");
+            Forms.Click(f, "btnSearch");
+            Assert.Equal(1, Rows(f));
         }
 
         [Fact]
@@ -204,6 +208,7 @@ namespace MelvoLio.Tests
             frmIncomes_MA f = Incomes();
             Select(f, 7, "0000000001");
             Forms.Click(f, "butUpd00");
+            Forms.Set(f, "txtAUAMTB01", "99999");
             using (Forms.Answer(DialogResult.OK)) Forms.Click(f, "butDel");
             Assert.Equal("0000000002", Db("SELECT GROUP_CONCAT(AUNUMB) FROM CSAUPT"));
             Assert.Equal("0.00|50000.00|0.00|90000.00|50000.00|140000.00", Sheet());

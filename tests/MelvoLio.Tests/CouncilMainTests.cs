@@ -30,6 +30,7 @@ namespace MelvoLio.Tests
             mdiMain m = (mdiMain)Application.OpenForms["mdiMain"];
             using (Forms.Answer(DialogResult.No)) Forms.Click(ma, "MMFileExit");
             Assert.NotNull(Application.OpenForms["mdiMain_MA"]);
+            Assert.False(m.IsDisposed);
 
             using (Forms.Answer(DialogResult.Yes)) Forms.Click(ma, "MMFileExit");
             Assert.Null(Application.OpenForms["mdiMain_MA"]);

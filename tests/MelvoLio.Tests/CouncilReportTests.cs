@@ -111,6 +111,7 @@ namespace MelvoLio.Tests
             Assert.Contains("psSection01 = 250,000.00", s);
             Assert.Contains("psSection02 = 150,000.00", s);
             Assert.Contains("psExpensesTTL = 400,000.00", s);
+            Assert.Contains("psExpensesTTL_Tiff_FS = ", s);
         }
 
         [Fact]

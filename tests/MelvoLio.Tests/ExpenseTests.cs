@@ -139,6 +139,7 @@ namespace MelvoLio.Tests
 
             Renumber(f, "0000000002", "rbReorder02", "butReorderAll02");
             Assert.Equal("0000000001:دهان,0000000002:أقلام,0000000003:مواد تنظيف", Numbers());
+            Assert.Equal("0000000001", Db("SELECT AHNUMB FROM CSAHPT"));
         }
 
         [Fact]

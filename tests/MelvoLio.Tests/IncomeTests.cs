@@ -84,6 +84,7 @@ namespace MelvoLio.Tests
         {
             frmIncomes f = Open(sSheet, sIncomes);
             Edit(f, "0000000001");
+            Forms.Set(f, "txtAKAMTB01", "99999");
             using (Forms.Answer(DialogResult.OK)) Forms.Click(f, "butDel");
 
             Assert.Equal("0000000002", Db("SELECT GROUP_CONCAT(AKNUMB) FROM CSAKPT"));
@@ -141,6 +142,10 @@ namespace MelvoLio.Tests
             Forms.Click(f, "btnSearch");
             Assert.Equal(1, g.Rows.Count);
             Forms.Set(f, "txtAVDESC00", "");
+            Forms.Set(f, "txtAVNUMB00", "2");
+            Forms.Click(f, "btnSearch");
+            Assert.Equal(1, g.Rows.Count);
+            Forms.Set(f, "txtAVNUMB00", "");
             Forms.Click(f, "btnSearch");
 
             Forms.Click(f, "butNew00");

@@ -239,6 +239,7 @@ namespace MelvoLio.Tests
             string x = Extract(f, "rbBankInterest");
             Assert.Contains("31/10/2025\t2,000,000.00\t10,000.00\t10,000.00", x);
             Assert.Contains("30/11/2025\t2,010,000.00\t15,000.00\t15,000.00", x);
+            Assert.Contains("مجموع المداخيل\t\t\t325000.00\tثلاثمائة وخمسة وعشرون ألف ل.ل", x);
         }
 
         [Fact]

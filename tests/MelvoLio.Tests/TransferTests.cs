@@ -27,6 +27,10 @@ namespace MelvoLio.Tests
             Forms.Click(f, "btnSearch");
             Assert.Equal(1, g.Rows.Count);
             Assert.Equal("0000000001", g.Rows[0].Cells[7].Value.ToString());
+
+            Forms.Set(f, "txtSAHNUMB00", "2");
+            Forms.Click(f, "btnSearch");
+            Assert.Equal("0000000002", g.Rows[0].Cells[7].Value.ToString());
         }
 
         [Fact]
