@@ -105,12 +105,12 @@ namespace MelvoLio
         }
         private void Refresh_txtTotal00()
         {
-            decimal iTot00; iTot00 = 0;
+            decimal decTot00; decTot00 = 0;
             for (int i = 0; i < DGV00.Rows.Count; i++)
             {
-                iTot00 = iTot00 + cls_Static.decValue(DGV00.Rows[i].Cells[4].Value.ToString());
+                decTot00 = decTot00 + cls_Static.decValue(DGV00.Rows[i].Cells[4].Value.ToString());
             }
-            txtTotal00.Text = cls_Static.sDecDispValue(iTot00);
+            txtTotal00.Text = cls_Static.sDecDispValue(decTot00);
         }
         private void butSave00_Click(object sender, EventArgs e)
         {

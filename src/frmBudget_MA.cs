@@ -97,12 +97,12 @@ namespace MelvoLio
         }
         private void Refresh_txtTotal00()
         {
-            Decimal iTotal = 0;
+            Decimal decTotal = 0;
             for (int i01 = 0; i01 < DGV00.Rows.Count; i01++)
             {
-                iTotal += cls_Static.decValue(DGV00.Rows[i01].Cells[2].Value.ToString());
+                decTotal += cls_Static.decValue(DGV00.Rows[i01].Cells[2].Value.ToString());
             }
-            txtTotal00.Text = cls_Static.sDecDispValue(iTotal);
+            txtTotal00.Text = cls_Static.sDecDispValue(decTotal);
         }
 
         private void butSave00_Click(object sender, EventArgs e)

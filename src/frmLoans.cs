@@ -440,11 +440,11 @@ namespace MelvoLio
             if (oDR.Read())
             {
                 string sADDOAX = oDR.GetValue(oDR.GetOrdinal(sADXXXX00)).ToString().Trim();
-                string sADRTTL = oDR.GetValue(oDR.GetOrdinal("ADDTTL")).ToString().Trim();
+                string sADDTTL = oDR.GetValue(oDR.GetOrdinal("ADDTTL")).ToString().Trim();
                 string sADGTTL = oDR.GetValue(oDR.GetOrdinal("ADGTTL")).ToString().Trim();
 
                 decimal dADDOAX = cls_Static.decValue(sADDOAX) + cls_Static.decValue(txtAKAMTB01.Text);
-                decimal dADRTTL = cls_Static.decValue(sADRTTL) + dSign00 * cls_Static.decValue(txtAKAMTB01.Text);
+                decimal dADDTTL = cls_Static.decValue(sADDTTL) + dSign00 * cls_Static.decValue(txtAKAMTB01.Text);
                 decimal dADGTTL = cls_Static.decValue(sADGTTL) + dSign00 * cls_Static.decValue(txtAKAMTB01.Text);
 
 
@@ -453,7 +453,7 @@ namespace MelvoLio
                 oDR.Close();
                 sCMDTXT = "UPDATE CSADPT SET "
                                 + sADXXXX00 + "='" + cls_Static.sDecStoredValue(dADDOAX) + "',"
-                                + "ADDTTL='" + cls_Static.sDecStoredValue(dADRTTL) + "',"
+                                + "ADDTTL='" + cls_Static.sDecStoredValue(dADDTTL) + "',"
                                 + "ADGTTL='" + cls_Static.sDecStoredValue(dADGTTL) + "' "
                                 + "WHERE ADNUMB='0000000001'";
 
@@ -508,18 +508,18 @@ namespace MelvoLio
             if (oDR.Read())
             {
                 string sADDOAX = oDR.GetValue(oDR.GetOrdinal(sADXXXX00)).ToString().Trim();
-                string sADRTTL = oDR.GetValue(oDR.GetOrdinal("ADDTTL")).ToString().Trim();
+                string sADDTTL = oDR.GetValue(oDR.GetOrdinal("ADDTTL")).ToString().Trim();
                 string sADGTTL = oDR.GetValue(oDR.GetOrdinal("ADGTTL")).ToString().Trim();
 
                 decimal dADDOAX = cls_Static.decValue(sADDOAX) - cls_Static.decValue(sAKAMTB00) + cls_Static.decValue(txtAKAMTB01.Text);
-                decimal dADRTTL = cls_Static.decValue(sADRTTL) + dSign00 * (cls_Static.decValue(txtAKAMTB01.Text) - cls_Static.decValue(sAKAMTB00));
+                decimal dADDTTL = cls_Static.decValue(sADDTTL) + dSign00 * (cls_Static.decValue(txtAKAMTB01.Text) - cls_Static.decValue(sAKAMTB00));
                 decimal dADGTTL = cls_Static.decValue(sADGTTL) + dSign00 * (cls_Static.decValue(txtAKAMTB01.Text) - cls_Static.decValue(sAKAMTB00));
 
 
                 oDR.Close();
                 sCMDTXT = "UPDATE CSADPT SET "
                                 + sADXXXX00 + "='" + cls_Static.sDecStoredValue(dADDOAX) + "',"
-                                + "ADDTTL='" + cls_Static.sDecStoredValue(dADRTTL) + "',"
+                                + "ADDTTL='" + cls_Static.sDecStoredValue(dADDTTL) + "',"
                                 + "ADGTTL='" + cls_Static.sDecStoredValue(dADGTTL) + "' "
                                 + "WHERE ADNUMB='0000000001'";
 

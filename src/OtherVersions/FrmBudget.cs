@@ -126,16 +126,16 @@ namespace MelvoLio
     private void Refresh_txtTotal00()
     {
       int i;
-      decimal iVal00;
+      decimal decVal00;
 
-      iVal00 = 0;
+      decVal00 = 0;
 
       for(i=0; i< DGV00.Rows.Count; i++)
       {
-        iVal00 = iVal00 + Cls_Static.DecValue(DGV00.Rows[i].Cells[4].Value.ToString());
+        decVal00 = decVal00 + Cls_Static.DecValue(DGV00.Rows[i].Cells[4].Value.ToString());
       }
 
-      txtTotal00.Text = iVal00 == 0 ? "" : iVal00.ToString("##,###.00");
+      txtTotal00.Text = decVal00 == 0 ? "" : decVal00.ToString("##,###.00");
     }
     private void ButSave00_Click(object sender, EventArgs e)
     {
