@@ -547,8 +547,8 @@ namespace MelvoLio
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "العمولة";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCharges_FormClosing);
-            this.Load += new System.EventHandler(this.frmCharges_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBankFees_FormClosing);
+            this.Load += new System.EventHandler(this.frmBankFees_Load);
             this.tbc.ResumeLayout(false);
             this.tbc00.ResumeLayout(false);
             this.tbc00.PerformLayout();

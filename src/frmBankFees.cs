@@ -48,7 +48,7 @@ namespace MelvoLio
         #endregion
 
         #region FORM__DATA
-        private void frmCharges_Load(object sender, EventArgs e)
+        private void frmBankFees_Load(object sender, EventArgs e)
         {
             BackgroundImage = (System.Drawing.Image)MelvoLio.Properties.Resources.New_Pic01;
             btnSearch.Image = (System.Drawing.Image)MelvoLio.Properties.Resources.Search;
@@ -74,7 +74,7 @@ namespace MelvoLio
             
         }
 
-        private void frmCharges_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmBankFees_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (tbc.SelectedTab != tbc00)
             {
