@@ -135,7 +135,7 @@ namespace MelvoLio
         decVal00 = decVal00 + Cls_Static.DecValue(DGV00.Rows[i].Cells[4].Value.ToString());
       }
 
-      txtTotal00.Text = decVal00 == 0 ? "" : decVal00.ToString("##,###.00");
+      txtTotal00.Text = Cls_Static.SDecDispValue(decVal00);
     }
     private void ButSave00_Click(object sender, EventArgs e)
     {
