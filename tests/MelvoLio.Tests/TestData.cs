@@ -21,6 +21,10 @@ namespace MelvoLio.Tests
         public static void Make()
         {
             foreach (Form f in Forms.Open()) { if (f is mdiMain m) m.bNoCheck_Closing00 = true; f.Dispose(); }
+            // What the last test's forms leave to the finalizer is freed now, while no form draws:
+            // libgdiplus can free a font twice when its finalizer runs beside the UI thread.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             cls_Static.b_Rep_Namouzaj01_Multi = false;   // as at a new start of the program
             cls_Static.bVis_MDI_pnlIncomes = true;
             sFolder = Path.Combine(Path.GetTempPath(), "melvolio-" + Guid.NewGuid().ToString("N"));
